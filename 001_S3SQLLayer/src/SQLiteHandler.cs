@@ -292,7 +292,7 @@ namespace S3SQLLayer
 
         public void setManufacturer(string sManufacturerName)
         {
-            sManufacturer = sManufacturerName + "\\";
+            sManufacturer = sManufacturerName + System.IO.Path.DirectorySeparatorChar;
         }
 
         public string getManufacturer()
@@ -302,7 +302,7 @@ namespace S3SQLLayer
 
         public string getDataDir()
         {
-            return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\";
+            return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + System.IO.Path.DirectorySeparatorChar;
         }
 
         public void setDBFileName(string sDataFileNameWithoutPath)
@@ -328,7 +328,7 @@ namespace S3SQLLayer
 
         public string getWorkingDir()
         {
-            return getDataDir() + getManufacturer() + getAppName() + "\\" + getVersion() + "\\";
+            return getDataDir() + getManufacturer() + getAppName() + System.IO.Path.DirectorySeparatorChar + getVersion() + System.IO.Path.DirectorySeparatorChar;
         }
 
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using UsbHid;
 using S3DBAbstract;
 using Design;
-using trans;
 using System.IO;
 using System.Globalization;
 using Spire.Pdf;
@@ -330,7 +329,7 @@ namespace FrameChecker
 
             long idMeasure;
             idMeasure = hdb.insertMeasure(m1, m2, m3, mr, sRes);
-            if (MessageBox.Show(lTrans.getValue(sDefaultLang, "success_saved") + idMeasure.ToString(), lTrans.getValue(sDefaultLang, "success_title"), MessageBoxButtons.OK, MessageBoxIcon.Information) == DialogResult.OK)
+            if (MessageBox.Show(trans.lTrans.getValue(sDefaultLang, "success_saved") + idMeasure.ToString(), trans.lTrans.getValue(sDefaultLang, "success_title"), MessageBoxButtons.OK, MessageBoxIcon.Information) == DialogResult.OK)
             {
             }
         }
@@ -338,9 +337,9 @@ namespace FrameChecker
         {
             this.Enabled = false;
             SearchBox1 frmPopup = new SearchBox1();
-            frmPopup.NumplateLabel = lTrans.getValue(sDefaultLang, "numplate");
-            frmPopup.FrameNoLabel = lTrans.getValue(sDefaultLang, "frameno");
-            frmPopup.TodoLabel = lTrans.getValue(sDefaultLang, "click_select");
+            frmPopup.NumplateLabel = trans.lTrans.getValue(sDefaultLang, "numplate");
+            frmPopup.FrameNoLabel = trans.lTrans.getValue(sDefaultLang, "frameno");
+            frmPopup.TodoLabel = trans.lTrans.getValue(sDefaultLang, "click_select");
             DialogResult boxResult = frmPopup.ShowDialog(this);
 
             switch (boxResult)
@@ -380,17 +379,17 @@ namespace FrameChecker
             {
                 // 0 jó
                 case 1:
-                    sAppe = lTrans.getValue(sDefaultLang, "axle_front_problem");
+                    sAppe = trans.lTrans.getValue(sDefaultLang, "axle_front_problem");
                     if (bIsColorize)
                         labelM3X.ForeColor = Color.Red;
                     break;
                 case 2:
-                    sAppe = lTrans.getValue(sDefaultLang, "axle_rear_problem");
+                    sAppe = trans.lTrans.getValue(sDefaultLang, "axle_rear_problem");
                     if (bIsColorize)
                         labelM4X.ForeColor = Color.Red;
                     break;
                 case 3:
-                    sAppe = lTrans.getValue(sDefaultLang, "axle_front_and_rear_problem");
+                    sAppe = trans.lTrans.getValue(sDefaultLang, "axle_front_and_rear_problem");
                     if (bIsColorize)
                     {
                         labelM3X.ForeColor = Color.Red;
@@ -398,12 +397,12 @@ namespace FrameChecker
                     }
                     break;
                 case 4:
-                    sAppe = lTrans.getValue(sDefaultLang, "axle_base_problem");
+                    sAppe = trans.lTrans.getValue(sDefaultLang, "axle_base_problem");
                     if (bIsColorize)
                         labelM5X.ForeColor = Color.Red;
                     break;
                 default:
-                    sAppe = lTrans.getValue(sDefaultLang, "axle_good");
+                    sAppe = trans.lTrans.getValue(sDefaultLang, "axle_good");
                     break;
             }
             return sAppe;
@@ -551,7 +550,7 @@ namespace FrameChecker
         private void generatePdf()
         {
             Bitmap pgLogoImage;
-            string sLogoPath = Environment.CurrentDirectory + @"\logo.png";
+            string sLogoPath = Path.Combine(Environment.CurrentDirectory, "logo.png");
             int iAV = 0;
             iAV = axleValidate();
             // Create a PDF document and add a page.
@@ -582,15 +581,15 @@ namespace FrameChecker
             pd.Footer();
             pd.FooterPicture(global::FrameChecker.Properties.Resources.prop_tech_small);
 
-            pd.addBikeLabels(lTrans.getValue(sDefaultLang, "motorcycle_data"), lTrans.getValue(sDefaultLang, "motorcycle"), lTrans.getValue(sDefaultLang, "numplate"), lTrans.getValue(sDefaultLang, "frameno"),
-                lTrans.getValue(sDefaultLang, "owner"), lTrans.getValue(sDefaultLang, "phone"), lTrans.getValue(sDefaultLang, "email"), lTrans.getValue(sDefaultLang, "address"), lTrans.getValue(sDefaultLang, "comment"));
+            pd.addBikeLabels(trans.lTrans.getValue(sDefaultLang, "motorcycle_data"), trans.lTrans.getValue(sDefaultLang, "motorcycle"), trans.lTrans.getValue(sDefaultLang, "numplate"), trans.lTrans.getValue(sDefaultLang, "frameno"),
+                trans.lTrans.getValue(sDefaultLang, "owner"), trans.lTrans.getValue(sDefaultLang, "phone"), trans.lTrans.getValue(sDefaultLang, "email"), trans.lTrans.getValue(sDefaultLang, "address"), trans.lTrans.getValue(sDefaultLang, "comment"));
             pd.addBikeData((string)hdb.hResult["manufacturer"], (string)hdb.hResult["model"], (string)hdb.hResult["year"], (string)hdb.hResult["numplate"], (string)hdb.hResult["frameno"],
                 (string)hdb.hResult["owner"], (string)hdb.hResult["phone"], (string)hdb.hResult["email"], (string)hdb.hResult["address"], (string)hdb.hResult["comment"]);
             pd.generateBikeData();
 
-            pd.addResult1Labels(lTrans.getValue(sDefaultLang, "pdf1_title"), lTrans.getValue(sDefaultLang, "angle_x"), lTrans.getValue(sDefaultLang, "angle_y"),
-                lTrans.getValue(sDefaultLang, "m2_base"), lTrans.getValue(sDefaultLang, "m3_front"), lTrans.getValue(sDefaultLang, "m4_rear"), lTrans.getValue(sDefaultLang, "m5_recheck"),
-                lTrans.getValue(sDefaultLang, "passed"), lTrans.getValue(sDefaultLang, "failed"));
+            pd.addResult1Labels(trans.lTrans.getValue(sDefaultLang, "pdf1_title"), trans.lTrans.getValue(sDefaultLang, "angle_x"), trans.lTrans.getValue(sDefaultLang, "angle_y"),
+                trans.lTrans.getValue(sDefaultLang, "m2_base"), trans.lTrans.getValue(sDefaultLang, "m3_front"), trans.lTrans.getValue(sDefaultLang, "m4_rear"), trans.lTrans.getValue(sDefaultLang, "m5_recheck"),
+                trans.lTrans.getValue(sDefaultLang, "passed"), trans.lTrans.getValue(sDefaultLang, "failed"));
 
             List<PTPdf.Measure1Struct> m1 = new List<PTPdf.Measure1Struct>();
 
@@ -678,7 +677,7 @@ namespace FrameChecker
         private void generateArchivePdf()
         {
             Bitmap pgLogoImage;
-            string sLogoPath = Environment.CurrentDirectory + @"\logo.png";
+            string sLogoPath = Path.Combine(Environment.CurrentDirectory, "logo.png");
             // Create a PDF document and add a page.
             pdfDoc = new PdfDocument();
 
@@ -701,15 +700,15 @@ namespace FrameChecker
             pd.Footer();
             pd.FooterPicture(global::FrameChecker.Properties.Resources.prop_tech_small);
 
-            pd.addBikeLabels(lTrans.getValue(sDefaultLang, "motorcycle_data"), lTrans.getValue(sDefaultLang, "motorcycle"), lTrans.getValue(sDefaultLang, "numplate"), lTrans.getValue(sDefaultLang, "frameno"),
-                lTrans.getValue(sDefaultLang, "owner"), lTrans.getValue(sDefaultLang, "phone"), lTrans.getValue(sDefaultLang, "email"), lTrans.getValue(sDefaultLang, "address"), lTrans.getValue(sDefaultLang, "comment"));
+            pd.addBikeLabels(trans.lTrans.getValue(sDefaultLang, "motorcycle_data"), trans.lTrans.getValue(sDefaultLang, "motorcycle"), trans.lTrans.getValue(sDefaultLang, "numplate"), trans.lTrans.getValue(sDefaultLang, "frameno"),
+                trans.lTrans.getValue(sDefaultLang, "owner"), trans.lTrans.getValue(sDefaultLang, "phone"), trans.lTrans.getValue(sDefaultLang, "email"), trans.lTrans.getValue(sDefaultLang, "address"), trans.lTrans.getValue(sDefaultLang, "comment"));
             pd.addBikeData((string)hdb.hResult["manufacturer"], (string)hdb.hResult["model"], (string)hdb.hResult["year"], (string)hdb.hResult["numplate"], (string)hdb.hResult["frameno"],
                 (string)hdb.hResult["owner"], (string)hdb.hResult["phone"], (string)hdb.hResult["email"], (string)hdb.hResult["address"], (string)hdb.hResult["comment"]);
             pd.generateBikeData();
 
-            pd.addResult1Labels(lTrans.getValue(sDefaultLang, "pdf1_title"), lTrans.getValue(sDefaultLang, "angle_x"), lTrans.getValue(sDefaultLang, "angle_y"),
-                lTrans.getValue(sDefaultLang, "m2_base"), lTrans.getValue(sDefaultLang, "m3_front"), lTrans.getValue(sDefaultLang, "m4_rear"), lTrans.getValue(sDefaultLang, "m5_recheck"),
-                lTrans.getValue(sDefaultLang, "passed"), lTrans.getValue(sDefaultLang, "failed"));
+            pd.addResult1Labels(trans.lTrans.getValue(sDefaultLang, "pdf1_title"), trans.lTrans.getValue(sDefaultLang, "angle_x"), trans.lTrans.getValue(sDefaultLang, "angle_y"),
+                trans.lTrans.getValue(sDefaultLang, "m2_base"), trans.lTrans.getValue(sDefaultLang, "m3_front"), trans.lTrans.getValue(sDefaultLang, "m4_rear"), trans.lTrans.getValue(sDefaultLang, "m5_recheck"),
+                trans.lTrans.getValue(sDefaultLang, "passed"), trans.lTrans.getValue(sDefaultLang, "failed"));
 
             List<PTPdf.Measure1Struct> m1 = new List<PTPdf.Measure1Struct>();
 
@@ -727,13 +726,13 @@ namespace FrameChecker
 
             m1s.sX = numFormatter(hdb.hResult["m1x3"].ToString());
             m1s.sY = numFormatter(hdb.hResult["m1y3"].ToString());
-            if (hdb.hResult["m1isvalid2"].ToString() == "0") m1s.bIsOK = false;
+            if (hdb.hResult["m1isvalid3"].ToString() == "0") m1s.bIsOK = false;
             else m1s.bIsOK = true;
             m1.Add(m1s);
 
             m1s.sX = numFormatter(hdb.hResult["m1x4"].ToString());
             m1s.sY = numFormatter(hdb.hResult["m1y4"].ToString());
-            if (hdb.hResult["m1isvalid2"].ToString() == "0") m1s.bIsOK = false;
+            if (hdb.hResult["m1isvalid4"].ToString() == "0") m1s.bIsOK = false;
             else m1s.bIsOK = true;
 
             m1.Add(m1s);
@@ -765,10 +764,10 @@ namespace FrameChecker
             textBoxCEmail.Text = getRegistry("email");
             textBoxCWeb.Text = getRegistry("web");
 
-            string sLogoPath = Environment.CurrentDirectory + @"\logo.png";
+            string sLogoPath = Path.Combine(Environment.CurrentDirectory, "logo.png");
             if (File.Exists(sLogoPath))
             {
-                string sLogoTempPath = Environment.CurrentDirectory + @"\logo_" + Rnd.Next(10000, 99999).ToString() + Rnd.Next(10000, 99999).ToString() + ".png";
+                string sLogoTempPath = Path.Combine(Environment.CurrentDirectory, "logo_" + Rnd.Next(10000, 99999).ToString() + Rnd.Next(10000, 99999).ToString() + ".png");
                 // File.Copy throws if a file with that random name already exists.
                 File.Copy(sLogoPath, sLogoTempPath);
                 File.SetAttributes(sLogoTempPath, FileAttributes.Normal);
@@ -853,7 +852,7 @@ namespace FrameChecker
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 string sLogoPath = ofd.FileName;
-                string sDestinationPath = Environment.CurrentDirectory + @"\logo.png";
+                string sDestinationPath = Path.Combine(Environment.CurrentDirectory, "logo.png");
                 // The chosen image is stretched to exactly 260×80, whatever its aspect ratio, and
                 // always stored as PNG under the name logo.png.
                 Bitmap img = new Bitmap(new Bitmap(sLogoPath), new Size(260, 80));
@@ -867,7 +866,7 @@ namespace FrameChecker
         {
 
             pictureBoxCLogo.Image = (System.Drawing.Image)new Bitmap(global::FrameChecker.Properties.Resources.prop_tech_small);
-            string sLogoPath = Environment.CurrentDirectory + @"\logo.png";
+            string sLogoPath = Path.Combine(Environment.CurrentDirectory, "logo.png");
             if (File.Exists(sLogoPath))
             {
                 try
@@ -891,9 +890,9 @@ namespace FrameChecker
             // The main form stays disabled while the paper dialog is open, so nothing behind it
             // can be clicked.
             this.Enabled = false;
-            pBox.Title = lTrans.getValue(sDefaultLang, "paperbox_title");
-            pBox.LetterDescription = lTrans.getValue(sDefaultLang, "paperbox_letter");
-            pBox.A4Description = lTrans.getValue(sDefaultLang, "paperbox_a4");
+            pBox.Title = trans.lTrans.getValue(sDefaultLang, "paperbox_title");
+            pBox.LetterDescription = trans.lTrans.getValue(sDefaultLang, "paperbox_letter");
+            pBox.A4Description = trans.lTrans.getValue(sDefaultLang, "paperbox_a4");
             pBox.ShowDialog(this);
             this.Enabled = true;
         }

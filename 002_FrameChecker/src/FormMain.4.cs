@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using S3DBAbstract;
 using Spire.Pdf;
 using Spire.Pdf.Graphics;
-using Spire.Pdf.Tables;
 
 namespace FrameChecker
 {
@@ -286,15 +285,6 @@ namespace FrameChecker
 
 		private void menuStripMain_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
 		{
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 	}
 }

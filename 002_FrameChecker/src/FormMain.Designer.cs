@@ -9,12 +9,8 @@ using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using Design;
-using JalnoBex;
 using S3DBAbstract;
 using Spire.Pdf;
-using Spire.Pdf.Annotations.Appearance;
-using UsbHid.USB.Classes;
-using UsbHid.USB.Classes.Messaging;
 
 namespace FrameChecker
 {

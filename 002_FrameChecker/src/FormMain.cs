@@ -12,6 +12,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using UsbHid;
+using S3DBAbstract;
 
 namespace FrameChecker
 {
@@ -99,7 +100,6 @@ namespace FrameChecker
         public string sApplicationData;
 
         // controls
-        private IContainer components;
         private MenuStrip menuStripMain;
         private ToolStripMenuItem fileMenuItem;
         private ToolStripMenuItem settingsMenuItem;
@@ -372,15 +372,15 @@ namespace FrameChecker
         private void copyResources() //https://learn.microsoft.com/en-us/dotnet/api/system.environment.specialfolder?view=net-8.0
         {
             // Lives under the current user's roaming application-data folder.
-            sApplicationData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\zalvoza\\framechecker";
+            sApplicationData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "zalvoza", "framechecker");
             // Create directory if it doesn't exist
             if (!Directory.Exists(sApplicationData))
             {
                 Directory.CreateDirectory(sApplicationData);
             }
             // The manuals are rewritten on every start, replacing any copy already in the folder.
-            File.WriteAllBytes(sApplicationData + "\\Hungarian.pdf", Properties.Resources.Hungarian);
-            File.WriteAllBytes(sApplicationData + "\\English.pdf", Properties.Resources.English);
+            File.WriteAllBytes(Path.Combine(sApplicationData, "Hungarian.pdf"), Properties.Resources.Hungarian);
+            File.WriteAllBytes(Path.Combine(sApplicationData, "English.pdf"), Properties.Resources.English);
         }
         private void Form1_Load(object sender, EventArgs e)
         {

@@ -5,12 +5,10 @@ using System.Collections;
 
 using System.Windows.Forms;
 using S3SQLLayer;
-using S3;
-using S3.classes;
-using S3.extensions;
+using FrameChecker;
  
 
-namespace FrameChecker
+namespace S3DBAbstract
 {
 	class HighLevelDB
 	{

@@ -28,15 +28,15 @@ namespace FrameChecker
         /// </summary>
         private void InitializeComponent()
         {
-            this.ptLabelXL1 = new FrameChecker.Design.PTLabelXL();
-            this.ptIconBtnXXL1 = new FrameChecker.Design.PTIconBtnXXL();
-            this.ptLabelFlatXXL1 = new FrameChecker.Design.PTLabelFlatXXL();
-            this.ptLabelXL3 = new FrameChecker.Design.PTLabelXL();
-            this.ptLabel2 = new FrameChecker.Design.PTLabel();
-            this.buttonA4 = new FrameChecker.Design.PTIconBtnM();
-            this.ptLabelXL2 = new FrameChecker.Design.PTLabelXL();
-            this.ptLabel1 = new FrameChecker.Design.PTLabel();
-            this.buttonLetter = new FrameChecker.Design.PTIconBtnM();
+            this.ptLabelXL1 = new Design.PTLabelXL();
+            this.ptIconBtnXXL1 = new Design.PTIconBtnXXL();
+            this.ptLabelFlatXXL1 = new Design.PTLabelFlatXXL();
+            this.ptLabelXL3 = new Design.PTLabelXL();
+            this.ptLabel2 = new Design.PTLabel();
+            this.buttonA4 = new Design.PTIconBtnM();
+            this.ptLabelXL2 = new Design.PTLabelXL();
+            this.ptLabel1 = new Design.PTLabel();
+            this.buttonLetter = new Design.PTIconBtnM();
             this.SuspendLayout();
             // 
             // ptLabelXL1

@@ -1,0 +1,48 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Design;
+
+namespace FrameChecker
+{
+    /// <summary>
+    /// Opens the manual of a language, the PDF that FormMain.copyResources writes into the
+    /// application data folder, in the system's PDF viewer. It always closes with OK, which lets
+    /// the main window enable itself again.
+    /// </summary>
+    class DocBox : PTForm
+    {
+        public string sLanguageName = "English";
+        private readonly PTLabel labelManual = new PTLabel();
+
+        public DocBox()
+        {
+            setDialogSize(520, 130);
+            buttonClose.DialogResult = DialogResult.OK;
+            labelManual.SetBounds(20, 40, 480, 40);
+            labelManual.ForeColor = PTColor.Frame;
+            labelManual.BackColor = Color.Transparent;
+            PTIconBtnM buttonOK = new PTIconBtnM { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(430, 88), Size = new Size(70, 30), FlatStyle = FlatStyle.Flat, BackColor = PTColor.ButtonBlueBack };
+            Controls.AddRange(new Control[] { labelManual, buttonOK });
+            AcceptButton = buttonOK;
+            Shown += (sender, e) => openManual();
+        }
+
+        private void openManual()
+        {
+            string sManual = Path.Combine(((FormMain)Owner).sApplicationData, sLanguageName + ".pdf");
+            setFormCaption(Path.GetFileName(sManual));
+            labelManual.Text = sManual;
+            try
+            {
+                Process.Start(sManual);
+            }
+            catch (Exception ex)
+            {
+                labelManual.Text = sManual + "\n" + ex.Message;
+            }
+        }
+    }
+}

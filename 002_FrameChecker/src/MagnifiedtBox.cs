@@ -1,0 +1,28 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Design;
+
+namespace FrameChecker
+{
+    /// <summary>
+    /// Shows a setup guide picture large. It always closes with OK, which lets the main window
+    /// enable itself again.
+    /// </summary>
+    class MagnifiedtBox : PTForm
+    {
+        private readonly PictureBox pictureBox = new PictureBox();
+
+        public Image ImgToDisplay { get { return pictureBox.Image; } set { pictureBox.Image = value; } }
+
+        public MagnifiedtBox()
+        {
+            setDialogSize(824, 590);
+            buttonClose.DialogResult = DialogResult.OK;
+            pictureBox.SetBounds(12, 32, 800, 500);
+            pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
+            PTIconBtnM buttonOK = new PTIconBtnM { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(742, 548), Size = new Size(70, 30), FlatStyle = FlatStyle.Flat, BackColor = PTColor.ButtonBlueBack };
+            Controls.AddRange(new Control[] { pictureBox, buttonOK });
+            AcceptButton = buttonOK;
+        }
+    }
+}
