@@ -31,7 +31,17 @@ namespace Design
     public class PTLabel : Label { }
     public class PTLabelM : Label { }
     public class PTLabelXL : Label { }
-    public class PTLabelFlatXXL : Label { }
+    /// <summary>
+    /// An icon label. Its glyph is drawn on one line even where the window's scaling leaves the
+    /// label lower than the font's line, where a plain Label here draws nothing.
+    /// </summary>
+    public class PTLabelFlatXXL : Label
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.SingleLine | TextFormatFlags.NoClipping);
+        }
+    }
     public class PTLabelDigimonoM : Label { }
     public class PTLabelDigimonoXXL : Label { }
     public class PTLabelDigimonoXXXL : Label { }
