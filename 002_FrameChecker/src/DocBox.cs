@@ -37,7 +37,9 @@ namespace FrameChecker
             labelManual.Text = sManual;
             try
             {
-                Process.Start(sManual);
+                // Mono on Linux opens no document through the shell, so there xdg-open is asked.
+                if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", "\"" + sManual + "\"");
+                else Process.Start(sManual);
             }
             catch (Exception ex)
             {

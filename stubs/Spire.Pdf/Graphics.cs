@@ -110,11 +110,15 @@ namespace Spire.Pdf.Graphics
             lOperations.Add(p => p.Text(s ?? "", font, brush.color, layoutRectangle));
         }
 
-        /// <summary>Draws at the image's physical size, pixels at its resolution.</summary>
+        /// <summary>
+        /// Draws at the image's physical size, pixels at its resolution; a bitmap made in memory has
+        /// none under Mono and counts as the screen's 96 dpi.
+        /// </summary>
         public void DrawImage(PdfImage image, float x, float y)
         {
-            DrawImage(image, x, y, image.Width * 72f / image.bitmap.HorizontalResolution,
-                image.Height * 72f / image.bitmap.VerticalResolution);
+            float fDpiX = image.bitmap.HorizontalResolution > 0 ? image.bitmap.HorizontalResolution : 96f;
+            float fDpiY = image.bitmap.VerticalResolution > 0 ? image.bitmap.VerticalResolution : 96f;
+            DrawImage(image, x, y, image.Width * 72f / fDpiX, image.Height * 72f / fDpiY);
         }
 
         public void DrawImage(PdfImage image, float x, float y, float width, float height)
