@@ -236,9 +236,10 @@ namespace Spire.Pdf.Graphics
 
         public void Text(string sText, PdfFont font, Color color, RectangleF box)
         {
-            FontFamily family = font.family == PdfFontFamily.TimesRoman ? FontFamily.GenericSerif
-                : font.family == PdfFontFamily.Courier ? FontFamily.GenericMonospace : FontFamily.GenericSansSerif;
-            using (Font gdiFont = new Font(family, font.fSize, GraphicsUnit.Point))
+            // The system's fonts of these names have the metrics of the PDF's standard fonts.
+            string sFamily = font.family == PdfFontFamily.TimesRoman ? "Times"
+                : font.family == PdfFontFamily.Courier ? "Courier" : "Helvetica";
+            using (Font gdiFont = new Font(sFamily, font.fSize, GraphicsUnit.Point))
             using (SolidBrush brush = new SolidBrush(color))
             {
                 if (box.Width > 0) graphics.DrawString(sText, gdiFont, brush, box);
