@@ -49,6 +49,7 @@ namespace FrameChecker
             buttonSearch.Text = "OK";
             buttonSearch.FlatStyle = FlatStyle.Flat;
             buttonSearch.BackColor = PTColor.ButtonBlueBack;
+            buttonSearch.ForeColor = Color.White;
             buttonSearch.Click += (sender, e) => listMeasures();
             listBoxMeasures.Click += (sender, e) => pickMeasure();
             Controls.AddRange(new Control[] { labelTodo, labelNumplate, textBoxNumplate, labelFrameNo, textBoxFrameNo, buttonSearch, listBoxMeasures });

@@ -32,8 +32,8 @@ namespace Design
     public class PTLabelM : Label { }
     public class PTLabelXL : Label { }
     /// <summary>
-    /// An icon label. Its glyph is drawn on one line even where the window's scaling leaves the
-    /// label lower than the font's line, where a plain Label here draws nothing.
+    /// An icon label. Its glyph is drawn on one line even where a window's scaling (PaperBox)
+    /// leaves the label lower than the font's line, where a plain Label here draws nothing.
     /// </summary>
     public class PTLabelFlatXXL : Label
     {

@@ -49,6 +49,17 @@ namespace Design
             buttonClose.ForeColor = PTColor.Frame;
         }
 
+        /// <summary>
+        /// The window keeps the sizes it was designed with. Where the system font measures smaller
+        /// than the designer's, scaling would shrink the controls but not their own fonts, and cut
+        /// their text.
+        /// </summary>
+        protected override bool ScaleChildren => false;
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
