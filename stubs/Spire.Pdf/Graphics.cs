@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using UglyToad.PdfPig.Core;
@@ -169,14 +170,18 @@ namespace Spire.Pdf.Graphics
         }
 
         /// <summary>
-        /// The standard 14 fonts hold the Latin-1 letters only, so ő and ű (Hungarian) take the
-        /// nearest letter they have.
+        /// PdfPig writes the standard 14 fonts in their standard encoding, which has no accented
+        /// letters: a letter is written without its accents (á as a, ő as o), any other character
+        /// outside it as '?'.
         /// </summary>
         private static string Encodable(string sText)
         {
             StringBuilder sb = new StringBuilder();
-            foreach (char c in sText.Replace('ő', 'ö').Replace('ű', 'ü').Replace('Ő', 'Ö').Replace('Ű', 'Ü'))
-                sb.Append(c < 256 ? c : '?');
+            foreach (char c in sText.Normalize(NormalizationForm.FormD))
+            {
+                if (CharUnicodeInfo.GetUnicodeCategory(c) == UnicodeCategory.NonSpacingMark) continue;
+                sb.Append(c >= ' ' && c <= '~' ? c : '?');
+            }
             return sb.ToString();
         }
 

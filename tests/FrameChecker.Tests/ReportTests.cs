@@ -72,6 +72,26 @@ namespace FrameChecker.Tests
         }
 
         [Fact]
+        public void HungarianPdfIsWrittenWithTheStandardFontsLetters()
+        {
+            using (FormMain f = MeasuredBike())
+            {
+                try
+                {
+                    Ui.PickLanguage(f, "Magyar");
+                    string[] lines = PdfLines(SavePdf(f, "generatePdf"));
+
+                    Assert.Contains(lines, l => l.StartsWith("Elso tengelyX: +00.1") && l.EndsWith("megfelelt"));
+                    Assert.Contains(lines, l => l == "A hatso tengely tureshataron kivul van.");
+                }
+                finally
+                {
+                    Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\ZalvoZa", "defaultLang", "");
+                }
+            }
+        }
+
+        [Fact]
         public void PreviewAndPrintDrawThePage()
         {
             using (FormMain f = MeasuredBike())

@@ -109,6 +109,13 @@ namespace FrameChecker.Tests
             Call(form, sHandler, form, EventArgs.Empty);
         }
 
+        /// <summary>Clicks the language's entry in Settings > Language.</summary>
+        public static void PickLanguage(FormMain f, string sNative)
+        {
+            ToolStripItem item = Get<ToolStripMenuItem>(f, "languageMenuItem").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == sNative);
+            Call(f, "LanguageClickHandler", item, EventArgs.Empty);
+        }
+
         public static string Text(object form, string sControl)
         {
             return Get<Control>(form, sControl).Text;

@@ -8,12 +8,6 @@ namespace FrameChecker.Tests
 {
     public class WindowTests
     {
-        private static void PickLanguage(FormMain f, string sNative)
-        {
-            ToolStripItem item = Ui.Get<ToolStripMenuItem>(f, "languageMenuItem").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == sNative);
-            Ui.Call(f, "LanguageClickHandler", item, EventArgs.Empty);
-        }
-
         [Fact]
         public void LanguageMenuSwitchesTheTextsAndKeepsTheChoice()
         {
@@ -22,7 +16,7 @@ namespace FrameChecker.Tests
                 using (FormMain f = Ui.Start())
                 {
                     Assert.Equal(new[] { "English", "Magyar" }, Ui.Get<ToolStripMenuItem>(f, "languageMenuItem").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
-                    PickLanguage(f, "Magyar");
+                    Ui.PickLanguage(f, "Magyar");
                     Assert.Equal("&Fájl", Ui.Get<ToolStripMenuItem>(f, "fileMenuItem").Text);
                     Assert.Equal("Rendszám", Ui.Text(f, "ptLabelNumPlate"));
                     Assert.Equal("Első tengely", Ui.Text(f, "labelM3"));
@@ -32,7 +26,7 @@ namespace FrameChecker.Tests
                     Assert.Equal("&Fájl", Ui.Get<ToolStripMenuItem>(f, "fileMenuItem").Text);
                     Ui.Get<Control>(f, "ptTextBoxNumPlate").Text = Ui.NewPlate();
                     Assert.Equal(new[] { "Nincs ilyen számú motor. Felveszi?" }, Ui.Dialogs(() => Ui.Click(f, "buttonSearch_Click"), d => d.DialogResult = DialogResult.No));
-                    PickLanguage(f, "English");
+                    Ui.PickLanguage(f, "English");
                     Assert.Equal("&File", Ui.Get<ToolStripMenuItem>(f, "fileMenuItem").Text);
                 }
             }
