@@ -458,6 +458,8 @@ namespace FrameChecker
 
                  if (z > 0) {
                      s = "+" + s;
+                 } else {
+                     s = "-" + s;
                  }
                  return s;
              } 
@@ -538,6 +540,10 @@ namespace FrameChecker
                 if (n > 0)
                 {
                     s = "+" + s;
+                }
+                else
+                {
+                    s = "-" + s;
                 }
                 return s;
             }

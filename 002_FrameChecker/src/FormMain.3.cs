@@ -356,6 +356,7 @@ namespace FrameChecker
             // are left unchanged.
             if (boxResult == DialogResult.OK && frmPopup.sID != "")
             {
+                if (!panelOld1.Visible) hBikeResult = hdb.hResult;
                 hdb.hResult = hdb.getMeasureByID(frmPopup.sID);
                 panelOld1Fill();
             }

@@ -69,6 +69,7 @@ namespace FrameChecker
 		private void buttonOldExit_Click(object sender, EventArgs e)
 		{
 			panelOld1.Visible = false;
+			hdb.hResult = hBikeResult;
 		}
 
 		private void buttonOldPrint_Click(object sender, EventArgs e)

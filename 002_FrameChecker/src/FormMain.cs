@@ -47,6 +47,10 @@ namespace FrameChecker
         private Translations trans = new Translations();
         private AssemblyHelpers ah;
         private HighLevelDB hdb;
+        /// <summary>
+        /// The bike's record while an archived measurement is loaded into hdb.hResult.
+        /// </summary>
+        private Hashtable hBikeResult;
         Random Rnd;
         private PTPdf pd;
         private Spire.Pdf.PdfDocument pdfDoc;
@@ -487,6 +491,7 @@ namespace FrameChecker
         {
             ptLabelNumPlate.Text = trans.lTrans.getValue(sEng, "numplate");
             ptLabelFrameNo.Text = trans.lTrans.getValue(sEng, "frameno");
+            ptLabelOwner.Text = trans.lTrans.getValue(sEng, "owner");
         }
         public void panelMeasureTranslator(string sEng)
         {
@@ -655,8 +660,8 @@ namespace FrameChecker
                 // dDisplayX and dDisplayY feed the stabilize check and the stored measurements.
                 if (bIsShiftLock)
                 {
-                    dDisplayX = X + dShiftX;
-                    dDisplayY = Y + dShiftY;
+                    dDisplayX = Math.Round(X + dShiftX, 1);
+                    dDisplayY = Math.Round(Y + dShiftY, 1);
                 }
                 else
                 {

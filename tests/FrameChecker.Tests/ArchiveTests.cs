@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using S3DBAbstract;
 using Xunit;
 
 namespace FrameChecker.Tests
@@ -59,6 +61,26 @@ namespace FrameChecker.Tests
 
                 Ui.Click(f, "buttonOldExit_Click");
                 Assert.False(Ui.Get<Panel>(f, "panelOld1").Visible);
+            }
+        }
+
+        [Fact]
+        public void ClosingTheArchivePanelGivesBackTheBikeOnScreen()
+        {
+            string sOld = Ui.NewPlate();
+            using (FormMain f = TwoMeasurements(sOld))
+            {
+                string sPlate = Ui.NewPlate();
+                HighLevelDB hdb = MeasuringTests.LoadBike(f, sPlate);
+                Ui.Dialogs(() => Ui.Click(f, "loadexistingMenuItem_Click"), Pick(sOld, 0, new List<string>()));
+                Ui.Click(f, "buttonOldExit_Click");
+                MeasuringTests.FinishedMeasurement(f, 0.1, 0.1, 0.0);
+
+                List<string> lMessages = Ui.Dialogs(() => Ui.Click(f, "buttonMSave_Click"));
+
+                Hashtable h = hdb.getLatestMeasureByNumplate(sPlate);
+                Assert.NotNull(h);
+                Assert.Equal(new[] { "Measurement saved, id: " + h["measureid"] }, lMessages);
             }
         }
 

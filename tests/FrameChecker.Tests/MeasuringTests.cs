@@ -64,18 +64,29 @@ namespace FrameChecker.Tests
         }
 
         [Fact]
+        public void WholeNegativeReadingKeepsItsSign()
+        {
+            using (FormMain f = Ui.Start("-2 -10"))
+            {
+                Assert.True(Ui.WaitFor(() => Ui.Text(f, "ptLabelMainX") == "-02.0"));
+                Assert.Equal("-10.0", Ui.Text(f, "ptLabelMainY"));
+                Assert.Equal("-01.0", Ui.Call(f, "numFormatter", "-1"));
+            }
+        }
+
+        [Fact]
         public void ShiftLockMakesTheReadingZeroUntilReleased()
         {
             using (FormMain f = Ui.Start("1.2 -0.3"))
             {
                 Assert.True(Ui.WaitFor(() => Ui.Text(f, "ptLabelMainX") == "+01.2"));
                 Ui.Click(f, "buttonShiftLock_Click");
-                Ui.Unit("2.0 0.5");
-                Assert.True(Ui.WaitFor(() => Ui.Text(f, "ptLabelMainX") == "+00.8"));
+                Ui.Unit("1.1 0.5");
+                Assert.True(Ui.WaitFor(() => Ui.Text(f, "ptLabelMainX") == "-00.1"));
                 Assert.Equal("+00.8", Ui.Text(f, "ptLabelMainY"));
 
                 Ui.Click(f, "buttonShiftLock_Click");
-                Assert.True(Ui.WaitFor(() => Ui.Text(f, "ptLabelMainX") == "+02.0"));
+                Assert.True(Ui.WaitFor(() => Ui.Text(f, "ptLabelMainX") == "+01.1"));
             }
         }
 

@@ -92,11 +92,11 @@ namespace FrameChecker.Tests
         }
 
         [Fact]
-        public void PreviewAndPrintDrawThePage()
+        public void PreviewDrawsEachLineWhereThePdfHasIt()
         {
             using (FormMain f = MeasuredBike())
             {
-                Ui.Call(f, "generatePdf");
+                string sPdf = SavePdf(f, "generatePdf");
                 PrintDocument document = Ui.Get<Spire.Pdf.PdfDocument>(f, "pdfDoc").PrintDocument;
                 PreviewPrintController preview = new PreviewPrintController();
                 document.PrintController = preview;
@@ -104,12 +104,26 @@ namespace FrameChecker.Tests
 
                 PreviewPageInfo[] pages = preview.GetPreviewPageInfo();
                 Assert.Single(pages);
-                Bitmap page = (Bitmap)pages[0].Image;
-                int iDark = 0;
-                for (int x = 0; x < page.Width; x += 4)
-                    for (int y = 0; y < page.Height / 2; y += 4)
-                        if (page.GetPixel(x, y).GetBrightness() < 0.5f) iDark++;
-                Assert.True(iDark > 100, "the page holds drawn text");
+                Bitmap image = (Bitmap)pages[0].Image;
+                using (UglyToad.PdfPig.PdfDocument pdf = UglyToad.PdfPig.PdfDocument.Open(sPdf))
+                {
+                    UglyToad.PdfPig.Content.Page page = pdf.GetPage(1);
+                    double dScale = image.Width / page.Width;
+                    // The company's street, the owner's address and the footer: each word's box on the
+                    // preview holds its drawn letters.
+                    foreach (string sWord in new[] { "Fo", "Main", "AlleBex" })
+                    {
+                        UglyToad.PdfPig.Core.PdfRectangle box = page.GetWords().First(w => w.Text == sWord).BoundingBox;
+                        int iInk = 0;
+                        for (int x = (int)(box.Left * dScale); x < box.Right * dScale; x++)
+                            for (int y = (int)((page.Height - box.Top) * dScale); y < (page.Height - box.Bottom) * dScale; y++)
+                            {
+                                Color c = image.GetPixel(x, y);
+                                if (c.A > 128 && c.R + c.G + c.B < 500) iInk++;
+                            }
+                        Assert.True(iInk > box.Width * box.Height * dScale * dScale / 8, sWord + " is drawn in its place");
+                    }
+                }
             }
         }
 

@@ -19,6 +19,7 @@ namespace FrameChecker.Tests
                     Ui.PickLanguage(f, "Magyar");
                     Assert.Equal("&Fájl", Ui.Get<ToolStripMenuItem>(f, "fileMenuItem").Text);
                     Assert.Equal("Rendszám", Ui.Text(f, "ptLabelNumPlate"));
+                    Assert.Equal("Tulajdonos", Ui.Text(f, "ptLabelOwner"));
                     Assert.Equal("Első tengely", Ui.Text(f, "labelM3"));
                 }
                 using (FormMain f = Ui.Start())
