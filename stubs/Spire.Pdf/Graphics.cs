@@ -244,7 +244,7 @@ namespace Spire.Pdf.Graphics
             // The system's fonts of these names have the metrics of the PDF's standard fonts.
             string sFamily = font.family == PdfFontFamily.TimesRoman ? "Times"
                 : font.family == PdfFontFamily.Courier ? "Courier" : "Helvetica";
-            // The page is in points, so world units are points (a Point font is scaled twice here).
+            // The page is in points, so world units are points.
             using (Font gdiFont = new Font(sFamily, font.fSize, GraphicsUnit.World))
             using (SolidBrush brush = new SolidBrush(color))
             {

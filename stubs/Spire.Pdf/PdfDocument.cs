@@ -84,7 +84,10 @@ namespace Spire.Pdf
                 printDocument.BeginPrint += (s, e) => iPage = 0;
                 printDocument.PrintPage += (s, e) =>
                 {
-                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    // A printer's surface is in points. A preview page is a bitmap of 1/100 inch pixels,
+                    // scaled through the world transform, since libgdiplus leaves text out of the page unit's.
+                    if (printDocument.PrintController.IsPreview) e.Graphics.ScaleTransform(100f / 72, 100f / 72);
+                    else e.Graphics.PageUnit = GraphicsUnit.Point;
                     Pages.lPages[iPage].Canvas.Paint(new GdiPainter(e.Graphics));
                     iPage++;
                     e.HasMorePages = iPage < Pages.lPages.Count;
