@@ -24,7 +24,8 @@ namespace FrameChecker
             labelManual.SetBounds(20, 40, 480, 40);
             labelManual.ForeColor = PTColor.Frame;
             labelManual.BackColor = Color.Transparent;
-            PTIconBtnM buttonOK = new PTIconBtnM { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(430, 88), Size = new Size(70, 30), FlatStyle = FlatStyle.Flat, BackColor = PTColor.ButtonBlueBack, ForeColor = Color.White };
+            PTIconBtnM buttonOK = okButton(430, 88, 70);
+            buttonOK.DialogResult = DialogResult.OK;
             Controls.AddRange(new Control[] { labelManual, buttonOK });
             AcceptButton = buttonOK;
             Shown += (sender, e) => openManual();

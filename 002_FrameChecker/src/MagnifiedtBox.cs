@@ -20,7 +20,8 @@ namespace FrameChecker
             buttonClose.DialogResult = DialogResult.OK;
             pictureBox.SetBounds(12, 32, 800, 500);
             pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
-            PTIconBtnM buttonOK = new PTIconBtnM { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(742, 548), Size = new Size(70, 30), FlatStyle = FlatStyle.Flat, BackColor = PTColor.ButtonBlueBack, ForeColor = Color.White };
+            PTIconBtnM buttonOK = okButton(742, 548, 70);
+            buttonOK.DialogResult = DialogResult.OK;
             Controls.AddRange(new Control[] { pictureBox, buttonOK });
             AcceptButton = buttonOK;
         }

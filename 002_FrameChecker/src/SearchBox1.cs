@@ -24,7 +24,7 @@ namespace FrameChecker
         private readonly PTLabel labelTodo = new PTLabel();
         private readonly PTTextBox textBoxNumplate = new PTTextBox();
         private readonly PTTextBox textBoxFrameNo = new PTTextBox();
-        private readonly PTIconBtnM buttonSearch = new PTIconBtnM();
+        private readonly PTIconBtnM buttonSearch = okButton(460, 96, 80);
         private readonly ListBox listBoxMeasures = new ListBox();
         private readonly List<string> lIDs = new List<string>();
         private readonly HighLevelDB hdb = new HighLevelDB();
@@ -37,7 +37,6 @@ namespace FrameChecker
             textBoxNumplate.SetBounds(20, 102, 200, 22);
             labelFrameNo.SetBounds(240, 80, 200, 20);
             textBoxFrameNo.SetBounds(240, 102, 200, 22);
-            buttonSearch.SetBounds(460, 96, 80, 30);
             listBoxMeasures.SetBounds(20, 140, 520, 220);
             foreach (Label label in new Label[] { labelTodo, labelNumplate, labelFrameNo })
             {
@@ -46,10 +45,6 @@ namespace FrameChecker
             }
             textBoxNumplate.CharacterCasing = CharacterCasing.Upper;
             textBoxFrameNo.CharacterCasing = CharacterCasing.Upper;
-            buttonSearch.Text = "OK";
-            buttonSearch.FlatStyle = FlatStyle.Flat;
-            buttonSearch.BackColor = PTColor.ButtonBlueBack;
-            buttonSearch.ForeColor = Color.White;
             buttonSearch.Click += (sender, e) => listMeasures();
             listBoxMeasures.Click += (sender, e) => pickMeasure();
             Controls.AddRange(new Control[] { labelTodo, labelNumplate, textBoxNumplate, labelFrameNo, textBoxFrameNo, buttonSearch, listBoxMeasures });

@@ -17,7 +17,7 @@ namespace FrameChecker
             PTLabelXL labelTitle = new PTLabelXL { Text = ah.AssemblyTitle, Font = new Font(Font.FontFamily, 16F), Location = new Point(20, 40), AutoSize = true };
             PTLabel labelVersion = new PTLabel { Text = "Version " + ah.AssemblyVersionRAW, Location = new Point(22, 80), AutoSize = true };
             PTLabel labelCompany = new PTLabel { Text = ah.ManufacturerName, Location = new Point(22, 102), AutoSize = true };
-            PTIconBtnM buttonOK = new PTIconBtnM { Text = "OK", Location = new Point(270, 125), Size = new Size(70, 30), FlatStyle = FlatStyle.Flat, BackColor = PTColor.ButtonBlueBack, ForeColor = Color.White };
+            PTIconBtnM buttonOK = okButton(270, 125, 70);
             buttonOK.Click += (sender, e) => Close();
             foreach (Label label in new Label[] { labelTitle, labelVersion, labelCompany })
             {

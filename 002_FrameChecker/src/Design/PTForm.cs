@@ -49,6 +49,12 @@ namespace Design
             buttonClose.ForeColor = PTColor.Frame;
         }
 
+        /// <summary>The dialogs' flat blue OK button.</summary>
+        protected static PTIconBtnM okButton(int iX, int iY, int iWidth)
+        {
+            return new PTIconBtnM { Text = "OK", Location = new Point(iX, iY), Size = new Size(iWidth, 30), FlatStyle = FlatStyle.Flat, BackColor = PTColor.ButtonBlueBack, ForeColor = Color.White };
+        }
+
         /// <summary>
         /// The window keeps the sizes it was designed with. Where the system font measures smaller
         /// than the designer's, scaling would shrink the controls but not their own fonts, and cut
