@@ -56,8 +56,14 @@ namespace S3SQLLayer
             DataTable dt = new DataTable();
             sqlConn.Open();
             SQLiteDataAdapter da = new SQLiteDataAdapter(sSelectSQL, sqlConn);
-            da.Fill(dt);
-            sqlConn.Close();
+            try
+            {
+                da.Fill(dt);
+            }
+            finally
+            {
+                sqlConn.Close();
+            }
             iRows = dt.Rows.Count;
             if (iRows < 1) return null;
             foreach (DataColumn dc in dt.Columns)
@@ -111,26 +117,13 @@ namespace S3SQLLayer
             string sql = "";
             string sFields = "";
             string sValues = "";
+            List<SQLiteParameter> lParams = new List<SQLiteParameter>();
             foreach (DictionaryEntry item in htParams)
             {
                 object oKey = item.Key;
                 object oVal = item.Value;
                 sFields += oKey?.ToString() + ",";
-                if (oVal is string)
-                {
-                    sValues += "'" + oVal?.ToString().Replace("'", "''") + "',";
-                }
-                else
-                {
-                    if (oVal is bool)
-                    {
-                        if (!(bool)oVal) sValues += "0,"; else sValues += "1,";
-                    }
-                    else
-                    {
-                        sValues += oVal.ToString() + ",";
-                    }
-                }
+                sValues += addParameter(lParams, oVal) + ",";
             }
             sFields += ",";
             sFields = sFields.Replace(",,", "");
@@ -140,7 +133,7 @@ namespace S3SQLLayer
             sValues = "(" + sValues + ")";
             sql = "insert into " + sTableName + " " + sFields + " values " + sValues;
             if (isDebug) return sql;
-            SQLCommand(sql);
+            SQLCommand(sql, lParams.ToArray());
             return "";
         }
 
@@ -148,32 +141,18 @@ namespace S3SQLLayer
         public void SQLUpdate(string sTableName, string sWhere, Hashtable htParams)
         {
             string sql = "update " + sTableName + " set ";
+            List<SQLiteParameter> lParams = new List<SQLiteParameter>();
             foreach (DictionaryEntry item in htParams)
             {
                 object oKey = item.Key;
                 object oVal = item.Value;
                 sql += oKey.ToString() + "=";
-                if (oVal is string)
-                {
-                    sql += "'" + oVal?.ToString().Replace("'", "''") + "'";
-                }
-                else
-                {
-                    if (oVal is bool)
-                    {
-                        if (!(bool)oVal) sql += "0"; else sql += "1";
-                    }
-                    else
-                    {
-                        sql += oVal.ToString();
-                    }
-
-                }
+                sql += addParameter(lParams, oVal);
                 sql += ",";
             }
             sql = sql.Substring(0, sql.Length - 1);
             sql += " " + sWhere;
-            SQLCommand( sql);
+            SQLCommand( sql, lParams.ToArray());
 
         }
 
@@ -185,17 +164,33 @@ namespace S3SQLLayer
 
 
 
-        public bool SQLCommand(string sCommand)
+        /// <summary>
+        /// Adds the value as the next parameter and returns its name. A bool is stored as 0 or 1,
+        /// null as NULL.
+        /// </summary>
+        private string addParameter(List<SQLiteParameter> lParams, object oVal)
+        {
+            string sName = "@p" + lParams.Count;
+            if (oVal is bool) oVal = (bool)oVal ? 1 : 0;
+            lParams.Add(new SQLiteParameter(sName, oVal ?? DBNull.Value));
+            return sName;
+        }
+
+        /// <summary>
+        /// A failing statement throws its SQLiteException to the caller.
+        /// </summary>
+        public bool SQLCommand(string sCommand, params SQLiteParameter[] aParams)
         {
             sqlConn.Open();
             SQLiteCommand cmd = new SQLiteCommand(sCommand, sqlConn);
+            cmd.Parameters.AddRange(aParams);
             try
             {
                 cmd.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
-                return false;
+                throw;
             }
             finally
             {
