@@ -182,13 +182,13 @@ namespace S3DBAbstract
 		/// </summary>
 		public void setResult(Hashtable h)
 		{
-			this.hResult.Clear();
+			this.hResult?.Clear();
 			this.hResult=h;
 		}
 
 		public void clearResult()
 		{
-			this.hResult.Clear();
+			this.hResult?.Clear();
 		}
 
 		// listresulthash
@@ -199,13 +199,13 @@ namespace S3DBAbstract
 
 		public void setListResult(List<Hashtable> lh)
 		{
-			this.lhResult.Clear();
+			this.lhResult?.Clear();
 			this.lhResult=lh;
 		}
 
 		public void clearListResult()
 		{
-			this.lhResult.Clear();
+			this.lhResult?.Clear();
 		}
 
 
@@ -257,16 +257,16 @@ namespace S3DBAbstract
 
 			sCommand=sCommand+"CREATE TABLE "+this.sBikeTable+" ( bikeid INTEGER PRIMARY KEY NOT NULL, ";
 
-			sCommand=sCommand+"numplate STRING(20) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"frameno STRING (20) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"year STRING(4, 0) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"manufacturer STRING(40) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"model STRING(20) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"owner STRING(100) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"email STRING(70) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"phone STRING(40) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"numplate VARCHAR(20) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"frameno VARCHAR (20) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"year VARCHAR(4, 0) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"manufacturer VARCHAR(40) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"model VARCHAR(20) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"owner VARCHAR(100) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"email VARCHAR(70) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"phone VARCHAR(40) NOT NULL DEFAULT '', ";
 			sCommand=sCommand+"address TEXT NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"comment STRING(150) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"comment VARCHAR(150) NOT NULL DEFAULT '', ";
 
 			sCommand=sCommand+"active INTEGER(1,0) NOT NULL DEFAULT 1";
 
@@ -295,37 +295,37 @@ namespace S3DBAbstract
 			sCommand=sCommand+"measureid INTEGER PRIMARY KEY NOT NULL, ";
 			sCommand=sCommand+"bikeid INTEGER NOT NULL,";
 
-			sCommand=sCommand+"numplate STRING(20) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"frameno STRING (20) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"year STRING(4, 0) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"manufacturer STRING(40) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"model STRING(20) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"owner STRING(100) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"email STRING(70) NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"phone STRING(40) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"numplate VARCHAR(20) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"frameno VARCHAR (20) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"year VARCHAR(4, 0) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"manufacturer VARCHAR(40) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"model VARCHAR(20) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"owner VARCHAR(100) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"email VARCHAR(70) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"phone VARCHAR(40) NOT NULL DEFAULT '', ";
 			sCommand=sCommand+"address TEXT NOT NULL DEFAULT '', ";
-			sCommand=sCommand+"comment STRING(150) NOT NULL DEFAULT '', ";
+			sCommand=sCommand+"comment VARCHAR(150) NOT NULL DEFAULT '', ";
 
 
 			sCommand =sCommand + "measuredate DATETIME DEFAULT (datetime('now','localtime')), ";
 
 			
-			sCommand=sCommand+"m1x1 STRING(5) NOT NULL DEFAULT '00.0', ";
-			sCommand=sCommand+"m1y1 STRING(5) NOT NULL DEFAULT '00.0', ";
+			sCommand=sCommand+"m1x1 VARCHAR(5) NOT NULL DEFAULT '00.0', ";
+			sCommand=sCommand+"m1y1 VARCHAR(5) NOT NULL DEFAULT '00.0', ";
 			// The m1isvalid columns have no default, so every insert must set them. insertMeasure
 			// always sets all four.
 			sCommand=sCommand+"m1isvalid1 INTEGER(1,0) NOT NULL, ";
 			
-			sCommand=sCommand+"m1x2 STRING(5) NOT NULL DEFAULT '00.0', ";
-			sCommand=sCommand+"m1y2 STRING(5) NOT NULL DEFAULT '00.0', ";
+			sCommand=sCommand+"m1x2 VARCHAR(5) NOT NULL DEFAULT '00.0', ";
+			sCommand=sCommand+"m1y2 VARCHAR(5) NOT NULL DEFAULT '00.0', ";
 			sCommand=sCommand+"m1isvalid2 INTEGER(1,0) NOT NULL, ";
 
-			sCommand=sCommand+"m1x3 STRING(5) NOT NULL DEFAULT '00.0', ";
-			sCommand=sCommand+"m1y3 STRING(5) NOT NULL DEFAULT '00.0', ";
+			sCommand=sCommand+"m1x3 VARCHAR(5) NOT NULL DEFAULT '00.0', ";
+			sCommand=sCommand+"m1y3 VARCHAR(5) NOT NULL DEFAULT '00.0', ";
 			sCommand=sCommand+"m1isvalid3 INTEGER(1,0) NOT NULL, ";
 
-			sCommand=sCommand+"m1x4 STRING(5) NOT NULL DEFAULT '00.0', ";
-			sCommand=sCommand+"m1y4 STRING(5) NOT NULL DEFAULT '00.0', ";
+			sCommand=sCommand+"m1x4 VARCHAR(5) NOT NULL DEFAULT '00.0', ";
+			sCommand=sCommand+"m1y4 VARCHAR(5) NOT NULL DEFAULT '00.0', ";
 			sCommand=sCommand+"m1isvalid4 INTEGER(1,0) NOT NULL, ";
 
 			sCommand=sCommand+"m1result TEXT NOT NULL DEFAULT '', ";
@@ -368,7 +368,7 @@ namespace S3DBAbstract
 		{
 			string sQuery="select * from "+this.sBikeTable;
 
-			sQuery=sQuery+" where numplate='"+this.sqlText(sNumPlate)+"' limit 1";
+			sQuery=sQuery+" where numplate='"+this.sqlText(sNumPlate)+"' order by bikeid desc limit 1";
 			
 
 			this.lhResult=this.SQ3.SQLselect(sQuery);
@@ -386,7 +386,7 @@ namespace S3DBAbstract
 		{
 			string sQuery="select * from "+this.sBikeTable;
 
-			sQuery=sQuery+" where frameno='"+this.sqlText(sFrameNo)+"' limit 1";
+			sQuery=sQuery+" where frameno='"+this.sqlText(sFrameNo)+"' order by bikeid desc limit 1";
 			
 
 			this.lhResult=this.SQ3.SQLselect(sQuery);
@@ -465,7 +465,7 @@ namespace S3DBAbstract
 			
 			string sQuery="select bikeid from "+this.sBikeTable;
 
-			sQuery=sQuery+" where frameno='"+this.sqlText(sFrameNo)+"' limit 1";
+			sQuery=sQuery+" where frameno='"+this.sqlText(sFrameNo)+"' order by bikeid desc limit 1";
 			int id=-1;
 			string sID;	
 
@@ -501,7 +501,7 @@ namespace S3DBAbstract
 			
 			string sQuery="select bikeid from "+this.sBikeTable;
 
-			sQuery=sQuery+" where numplate='"+this.sqlText(sNumplate)+"' limit 1";
+			sQuery=sQuery+" where numplate='"+this.sqlText(sNumplate)+"' order by bikeid desc limit 1";
 			int id=-1;
 			string sID;	
 

@@ -114,6 +114,15 @@ namespace FrameChecker.Tests
                 Hashtable h = Ui.Get<HighLevelDB>(f, "hdb").getBikeByNumplate(sPlate);
                 Assert.Equal("Suzuki", h["manufacturer"]);
                 Assert.Equal("john@example.com", h["email"]);
+
+                // A second bike under the same plate is the one shown and found, digits kept as typed.
+                Ui.Call(f, "showBikePanel");
+                FillBikePanel(f, sPlate, "", "2001", "Honda", "CBR", "Jim Beam", "", "06301234567");
+                Ui.Click(f, "buttonSaveBikePanel_Click");
+                Assert.Equal("Jim Beam", Ui.Text(f, "ptLabelOwnername"));
+                h = Ui.Get<HighLevelDB>(f, "hdb").getBikeByNumplate(sPlate);
+                Assert.Equal("Jim Beam", h["owner"]);
+                Assert.Equal("06301234567", h["phone"]);
             }
         }
 

@@ -150,7 +150,7 @@ namespace FrameChecker.Tests
 
                 Hashtable h = hdb.getLatestMeasureByNumplate(sPlate);
                 Assert.Equal(new[] { "Measurement saved, id: " + h["measureid"] }, lMessages);
-                Assert.Equal("0.4", h["m1x3"]);
+                Assert.Equal("+00.4", h["m1x3"]);
                 Assert.Equal(0L, h["m1isvalid3"]);
                 Assert.Equal(1L, h["m1isvalid2"]);
                 Assert.Equal("The rear axle is out of tolerance.", h["m1result"]);
