@@ -9,8 +9,8 @@ namespace FrameChecker
 {
     /// <summary>
     /// Opens the manual of a language, the PDF that FormMain.copyResources writes into the
-    /// application data folder, in the system's PDF viewer. It always closes with OK, which lets
-    /// the main window enable itself again.
+    /// application data folder, in the system's PDF viewer. Its close button and OK both close it
+    /// with OK.
     /// </summary>
     class DocBox : PTForm
     {

@@ -116,14 +116,13 @@ namespace FrameChecker
 		private void pictureBoxSmall_Click(object sender, EventArgs e)
 		{
 			// The main form stays disabled while the magnified image is open, and it is enabled
-			// again only when the dialog returns OK.
+			// again however the dialog closes.
 			base.Enabled = false;
 			MagnifiedtBox magnifiedtBox = new MagnifiedtBox();
 			magnifiedtBox.ImgToDisplay = imgBig;
-			if (DialogResult.OK == magnifiedtBox.ShowDialog(this))
-			{
-				base.Enabled = true;
-			}
+			magnifiedtBox.ShowDialog(this);
+			base.Enabled = true;
+			magnifiedtBox.Dispose();
 		}
 
 		/// <summary>
@@ -278,10 +277,8 @@ namespace FrameChecker
 			base.Enabled = false;
 			DocBox docBox = new DocBox();
 			docBox.sLanguageName = sDefaultLang;
-			if (DialogResult.OK == docBox.ShowDialog(this))
-			{
-				base.Enabled = true;
-			}
+			docBox.ShowDialog(this);
+			base.Enabled = true;
 		}
 
 		private void menuStripMain_ItemClicked(object sender, ToolStripItemClickedEventArgs e)

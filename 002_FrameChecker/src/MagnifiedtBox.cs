@@ -5,8 +5,7 @@ using Design;
 namespace FrameChecker
 {
     /// <summary>
-    /// Shows a setup guide picture large. It always closes with OK, which lets the main window
-    /// enable itself again.
+    /// Shows a setup guide picture large. Its close button and OK both close it with OK.
     /// </summary>
     class MagnifiedtBox : PTForm
     {

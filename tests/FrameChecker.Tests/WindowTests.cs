@@ -57,6 +57,8 @@ namespace FrameChecker.Tests
                 Ui.Dialogs(() => Ui.Click(f, "pictureBoxSmall_Click"), d => { shown = Ui.Get<object>(d, "ImgToDisplay"); Ui.Get<Button>(d, "buttonClose").PerformClick(); });
                 Assert.Same(Ui.Get<object>(f, "imgBig"), shown);
                 Assert.True(f.Enabled);
+                Ui.Dialogs(() => Ui.Click(f, "pictureBoxSmall_Click"), d => d.Close());
+                Assert.True(f.Enabled);
             }
         }
 
@@ -78,6 +80,8 @@ namespace FrameChecker.Tests
                     string sManual = File.ReadAllText(sOpened).Trim();
                     Assert.Equal(Path.Combine(f.sApplicationData, "English.pdf"), sManual);
                     Assert.StartsWith("%PDF", File.ReadAllText(sManual));
+                    Assert.True(f.Enabled);
+                    Ui.Dialogs(() => Ui.Click(f, "manualMenuItem_Click"), d => d.Close());
                     Assert.True(f.Enabled);
                 }
             }
