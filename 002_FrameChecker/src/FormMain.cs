@@ -575,13 +575,17 @@ namespace FrameChecker
         }
 
         /// <summary>
-        /// Stops polling, restarts reconnect attempts and resets shift lock, so an offset from the
-        /// previous session is never applied to a new connection.
+        /// Stops polling and the capture of a step, restarts reconnect attempts and resets shift
+        /// lock, so an offset from the previous session is never applied to a new connection and
+        /// no step is stored from the last reading before the unit went away.
         /// </summary>
         private void DeviceOnDisConnected()
         {
 
             ThreadSafe(delegate { timerMeasure.Enabled = false; });
+            ThreadSafe(delegate { timerForPanels.Enabled = false; });
+            ThreadSafe(delegate { timerDelayedZero.Stop(); });
+            ThreadSafe(delegate { _waitingForXStabilize = false; });
             ThreadSafe(delegate { flipUSBIcon(false); });
             ThreadSafe(delegate { bIsAlreadyConnected = false; });
             ThreadSafe(delegate { timerConnectDetect.Enabled = true; });

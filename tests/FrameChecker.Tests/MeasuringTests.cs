@@ -124,7 +124,7 @@ namespace FrameChecker.Tests
         }
 
         [Fact]
-        public void StepStoresNothingWhileYIsOutsideItsGate()
+        public void StepStoresNothingWhileYIsOutsideItsGateOrTheUnitIsUnplugged()
         {
             using (FormMain f = Ui.Start("0.5 0.5"))
             {
@@ -133,6 +133,14 @@ namespace FrameChecker.Tests
                 Ui.Click(f, "buttonM2_Click");
                 Ui.Pump(6000);
                 Assert.Equal("a", Ui.Get<List<PTIconBtnM>>(f, "lBtn")[1].Text);
+                Assert.Empty(Ui.Get<List<double>>(f, "dAxleMeasureList"));
+
+                Ui.Unit("0.5 0");
+                Assert.True(Ui.WaitFor(() => Ui.Text(f, "ptLabelMainY") == " 00.0"));
+                Ui.Pump(300);
+                Ui.Unit(null);
+                Assert.True(Ui.WaitFor(() => Ui.Text(f, "labelUSB") == "$"));
+                Ui.Pump(6000);
                 Assert.Empty(Ui.Get<List<double>>(f, "dAxleMeasureList"));
             }
         }
