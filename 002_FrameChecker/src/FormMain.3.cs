@@ -578,6 +578,8 @@ namespace FrameChecker
             else
                 pgLogoImage = new Bitmap(global::FrameChecker.Properties.Resources.prop_tech_small);
             pd.HeaderPicture(pgLogoImage);
+            // HeaderPicture keeps its own copy, so logo.png is let go at once.
+            pgLogoImage.Dispose();
 
             pd.Footer();
             pd.FooterPicture(global::FrameChecker.Properties.Resources.prop_tech_small);
@@ -697,6 +699,7 @@ namespace FrameChecker
             else
                 pgLogoImage = new Bitmap(global::FrameChecker.Properties.Resources.prop_tech_small);
             pd.HeaderPicture(pgLogoImage);
+            pgLogoImage.Dispose();
 
             pd.Footer();
             pd.FooterPicture(global::FrameChecker.Properties.Resources.prop_tech_small);
@@ -832,6 +835,7 @@ namespace FrameChecker
 
         private void buttonCCancel_Click(object sender, EventArgs e)
         {
+            // The save button is hidden, so this is the panel's only button: it keeps the edits.
             setCompanyAddress();
             panelBike.Visible = false;
             panelCompany.Visible = false;
@@ -856,7 +860,9 @@ namespace FrameChecker
                 string sDestinationPath = Path.Combine(Environment.CurrentDirectory, "logo.png");
                 // The chosen image is stretched to exactly 260×80, whatever its aspect ratio, and
                 // always stored as PNG under the name logo.png.
-                Bitmap img = new Bitmap(new Bitmap(sLogoPath), new Size(260, 80));
+                Bitmap source = new Bitmap(sLogoPath);
+                Bitmap img = new Bitmap(source, new Size(260, 80));
+                source.Dispose();
                 img.Save(sDestinationPath, System.Drawing.Imaging.ImageFormat.Png);
                 pictureBoxCLogo.Image = (System.Drawing.Image)img;
             }
