@@ -433,8 +433,7 @@ namespace FrameChecker
         /// <param name="sNumber"></param>
         /// <returns></returns>
         private string numFormatter(string sNumber) {
-            // Input that does not parse becomes -9999.0 here. Its text has no decimal separator,
-            // so the result is " 00.x".
+            // Input that does not parse becomes -9999.0 here, and the result is " 00.x".
             double z = stringToDouble(sNumber);
             char x = '.';
             string s = "";
@@ -472,9 +471,14 @@ namespace FrameChecker
               {
                   x = ',';
               }
-              else
+              else if (z == -9999.0)
               {
                   return " 00.x";
+              }
+              else
+              {
+                  // A whole number of three or more digits gets its ".0" like the short branch.
+                  t = t + ".0";
               }
 
               string[] teilen = t.Split(new char[] { x });
@@ -558,7 +562,7 @@ namespace FrameChecker
             }
             else
             {
-                return " 00.x";
+                t = t + ".0";
             }
 
             string[] teilen = t.Split(new char[] { x });

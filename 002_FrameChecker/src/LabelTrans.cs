@@ -196,6 +196,7 @@ namespace FrameChecker
 			if(index>-1)
 			{
 				this.lTrans.RemoveAt(index);
+				bReturn=true;
 			}
 
 

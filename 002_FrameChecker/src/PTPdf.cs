@@ -159,7 +159,7 @@ namespace FrameChecker
             hsValues.sPhone = sPhone;
             hsValues.sEmail = sEmail;
             hsValues.sWeb = sWeb;
-            hsValues.sLogo = null;
+            hsValues.sLogo = sLogo;
         }
 
         public void Header()

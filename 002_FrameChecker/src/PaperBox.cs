@@ -122,6 +122,8 @@ namespace FrameChecker
             e.Graphics.FillRectangle(gradientBrush, this.ClientRectangle);
             // Width - 1 and Height - 1 keep the 1 px frame inside the form.
             e.Graphics.DrawRectangle(framePen, 0, 0, this.Width - 1, this.Height - 1);
+            framePen.Dispose();
+            gradientBrush.Dispose();
         }
 
         private void ptIconBtnXXL1_Click(object sender, EventArgs e)
