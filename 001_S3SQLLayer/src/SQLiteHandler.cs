@@ -188,10 +188,6 @@ namespace S3SQLLayer
             {
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception ex)
-            {
-                throw;
-            }
             finally
             {
                 sqlConn.Close();
