@@ -9,8 +9,7 @@ namespace FrameChecker
 {
     /// <summary>
     /// Opens the manual of a language, the PDF that FormMain.copyResources writes into the
-    /// application data folder, in the system's PDF viewer. Its close button and OK both close it
-    /// with OK.
+    /// application data folder, in the system's PDF viewer.
     /// </summary>
     class DocBox : PTForm
     {
@@ -20,7 +19,6 @@ namespace FrameChecker
         public DocBox()
         {
             setDialogSize(520, 130);
-            buttonClose.DialogResult = DialogResult.OK;
             labelManual.SetBounds(20, 40, 480, 40);
             labelManual.ForeColor = PTColor.Frame;
             labelManual.BackColor = Color.Transparent;

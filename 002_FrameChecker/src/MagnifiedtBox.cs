@@ -5,7 +5,7 @@ using Design;
 namespace FrameChecker
 {
     /// <summary>
-    /// Shows a setup guide picture large. Its close button and OK both close it with OK.
+    /// Shows a setup guide picture large.
     /// </summary>
     class MagnifiedtBox : PTForm
     {
@@ -16,7 +16,6 @@ namespace FrameChecker
         public MagnifiedtBox()
         {
             setDialogSize(824, 590);
-            buttonClose.DialogResult = DialogResult.OK;
             pictureBox.SetBounds(12, 32, 800, 500);
             pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
             PTIconBtnM buttonOK = okButton(742, 548, 70);
