@@ -118,11 +118,11 @@ namespace FrameChecker
 			// The main form stays disabled while the magnified image is open, and it is enabled
 			// again however the dialog closes.
 			base.Enabled = false;
-			MagnifiedtBox magnifiedtBox = new MagnifiedtBox();
-			magnifiedtBox.ImgToDisplay = imgBig;
-			magnifiedtBox.ShowDialog(this);
+			MagnifiedBox magnifiedBox = new MagnifiedBox();
+			magnifiedBox.ImgToDisplay = imgBig;
+			magnifiedBox.ShowDialog(this);
 			base.Enabled = true;
-			magnifiedtBox.Dispose();
+			magnifiedBox.Dispose();
 		}
 
 		/// <summary>

@@ -336,7 +336,7 @@ namespace FrameChecker
         private void loadexistingMenuItem_Click(object sender, EventArgs e)
         {
             this.Enabled = false;
-            SearchBox1 frmPopup = new SearchBox1();
+            SearchBox frmPopup = new SearchBox();
             frmPopup.NumplateLabel = trans.lTrans.getValue(sDefaultLang, "numplate");
             frmPopup.FrameNoLabel = trans.lTrans.getValue(sDefaultLang, "frameno");
             frmPopup.TodoLabel = trans.lTrans.getValue(sDefaultLang, "click_select");

@@ -10,7 +10,7 @@ namespace FrameChecker.Tests
 {
     public class ArchiveTests
     {
-        /// <summary>Types the number into SearchBox1, lists, and picks the row (or closes it when row is -1).</summary>
+        /// <summary>Types the number into SearchBox, lists, and picks the row (or closes it when row is -1).</summary>
         private static Action<Form> Pick(string sPlate, int iRow, List<string> lListed)
         {
             return dialog =>

@@ -12,7 +12,7 @@ namespace FrameChecker
     /// number. A click on one puts its id into sID and closes with OK; closing without a choice
     /// gives Cancel and leaves sID empty.
     /// </summary>
-    class SearchBox1 : PTForm
+    class SearchBox : PTForm
     {
         public string NumplateLabel { get { return labelNumplate.Text; } set { labelNumplate.Text = value; } }
         public string FrameNoLabel { get { return labelFrameNo.Text; } set { labelFrameNo.Text = value; } }
@@ -29,7 +29,7 @@ namespace FrameChecker
         private readonly List<string> lIDs = new List<string>();
         private readonly HighLevelDB hdb = new HighLevelDB();
 
-        public SearchBox1()
+        public SearchBox()
         {
             setDialogSize(560, 380);
             labelTodo.SetBounds(20, 36, 520, 36);

@@ -7,13 +7,13 @@ namespace FrameChecker
     /// <summary>
     /// Shows a setup guide picture large.
     /// </summary>
-    class MagnifiedtBox : PTForm
+    class MagnifiedBox : PTForm
     {
         private readonly PictureBox pictureBox = new PictureBox();
 
         public Image ImgToDisplay { get { return pictureBox.Image; } set { pictureBox.Image = value; } }
 
-        public MagnifiedtBox()
+        public MagnifiedBox()
         {
             setDialogSize(824, 590);
             pictureBox.SetBounds(12, 32, 800, 500);
