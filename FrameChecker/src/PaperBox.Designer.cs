@@ -28,85 +28,85 @@ namespace FrameChecker
         /// </summary>
         private void InitializeComponent()
         {
-            this.ptLabelXL1 = new Design.PTLabelXL();
-            this.ptIconBtnXXL1 = new Design.PTIconBtnXXL();
-            this.ptLabelFlatXXL1 = new Design.PTLabelFlatXXL();
-            this.ptLabelXL3 = new Design.PTLabelXL();
-            this.ptLabel2 = new Design.PTLabel();
+            this.labelTitle = new Design.PTLabelXL();
+            this.buttonOK = new Design.PTIconBtnXXL();
+            this.labelIcon = new Design.PTLabelFlatXXL();
+            this.labelA4 = new Design.PTLabelXL();
+            this.labelA4Description = new Design.PTLabel();
             this.buttonA4 = new Design.PTIconBtnM();
-            this.ptLabelXL2 = new Design.PTLabelXL();
-            this.ptLabel1 = new Design.PTLabel();
+            this.labelLetter = new Design.PTLabelXL();
+            this.labelLetterDescription = new Design.PTLabel();
             this.buttonLetter = new Design.PTIconBtnM();
             this.SuspendLayout();
             // 
-            // ptLabelXL1
+            // labelTitle
             // 
-            this.ptLabelXL1.AutoSize = true;
-            this.ptLabelXL1.BackColor = System.Drawing.Color.Transparent;
-            this.ptLabelXL1.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
-            this.ptLabelXL1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
-            this.ptLabelXL1.Location = new System.Drawing.Point(96, 30);
-            this.ptLabelXL1.Name = "ptLabelXL1";
-            this.ptLabelXL1.Size = new System.Drawing.Size(207, 26);
-            this.ptLabelXL1.TabIndex = 3;
-            this.ptLabelXL1.Text = "Paper and PDF size";
+            this.labelTitle.AutoSize = true;
+            this.labelTitle.BackColor = System.Drawing.Color.Transparent;
+            this.labelTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
+            this.labelTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
+            this.labelTitle.Location = new System.Drawing.Point(96, 30);
+            this.labelTitle.Name = "labelTitle";
+            this.labelTitle.Size = new System.Drawing.Size(207, 26);
+            this.labelTitle.TabIndex = 3;
+            this.labelTitle.Text = "Paper and PDF size";
             // 
-            // ptIconBtnXXL1
+            // buttonOK
             // 
-            this.ptIconBtnXXL1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(35)))), ((int)(((byte)(110)))));
-            this.ptIconBtnXXL1.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.ptIconBtnXXL1.FlatAppearance.BorderSize = 0;
-            this.ptIconBtnXXL1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(71)))), ((int)(((byte)(38)))));
-            this.ptIconBtnXXL1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(100)))), ((int)(((byte)(220)))));
-            this.ptIconBtnXXL1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ptIconBtnXXL1.Font = new System.Drawing.Font("flaticon", 45F);
-            this.ptIconBtnXXL1.ForeColor = System.Drawing.Color.White;
-            this.ptIconBtnXXL1.Location = new System.Drawing.Point(371, 1);
-            this.ptIconBtnXXL1.MinimumSize = new System.Drawing.Size(30, 30);
-            this.ptIconBtnXXL1.Name = "ptIconBtnXXL1";
-            this.ptIconBtnXXL1.Size = new System.Drawing.Size(80, 280);
-            this.ptIconBtnXXL1.TabIndex = 2;
-            this.ptIconBtnXXL1.Text = "k";
-            this.ptIconBtnXXL1.UseVisualStyleBackColor = false;
-            this.ptIconBtnXXL1.Click += new System.EventHandler(this.ptIconBtnXXL1_Click);
+            this.buttonOK.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(35)))), ((int)(((byte)(110)))));
+            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.buttonOK.FlatAppearance.BorderSize = 0;
+            this.buttonOK.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(71)))), ((int)(((byte)(38)))));
+            this.buttonOK.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(100)))), ((int)(((byte)(220)))));
+            this.buttonOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonOK.Font = new System.Drawing.Font("flaticon", 45F);
+            this.buttonOK.ForeColor = System.Drawing.Color.White;
+            this.buttonOK.Location = new System.Drawing.Point(371, 1);
+            this.buttonOK.MinimumSize = new System.Drawing.Size(30, 30);
+            this.buttonOK.Name = "buttonOK";
+            this.buttonOK.Size = new System.Drawing.Size(80, 280);
+            this.buttonOK.TabIndex = 2;
+            this.buttonOK.Text = "k";
+            this.buttonOK.UseVisualStyleBackColor = false;
+            this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
             // 
-            // ptLabelFlatXXL1
+            // labelIcon
             // 
-            this.ptLabelFlatXXL1.BackColor = System.Drawing.Color.Transparent;
-            this.ptLabelFlatXXL1.Font = new System.Drawing.Font("Microsoft Sans Serif", 45F);
-            this.ptLabelFlatXXL1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
-            this.ptLabelFlatXXL1.Location = new System.Drawing.Point(7, 4);
-            this.ptLabelFlatXXL1.Name = "ptLabelFlatXXL1";
-            this.ptLabelFlatXXL1.Size = new System.Drawing.Size(87, 65);
-            this.ptLabelFlatXXL1.TabIndex = 1;
-            this.ptLabelFlatXXL1.Text = "j";
+            this.labelIcon.BackColor = System.Drawing.Color.Transparent;
+            this.labelIcon.Font = new System.Drawing.Font("Microsoft Sans Serif", 45F);
+            this.labelIcon.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
+            this.labelIcon.Location = new System.Drawing.Point(7, 4);
+            this.labelIcon.Name = "labelIcon";
+            this.labelIcon.Size = new System.Drawing.Size(87, 65);
+            this.labelIcon.TabIndex = 1;
+            this.labelIcon.Text = "j";
             // 
-            // ptLabelXL3
+            // labelA4
             // 
-            this.ptLabelXL3.AutoSize = true;
-            this.ptLabelXL3.BackColor = System.Drawing.Color.Transparent;
-            this.ptLabelXL3.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
-            this.ptLabelXL3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
-            this.ptLabelXL3.Location = new System.Drawing.Point(100, 190);
-            this.ptLabelXL3.Name = "ptLabelXL3";
-            this.ptLabelXL3.Size = new System.Drawing.Size(39, 26);
-            this.ptLabelXL3.TabIndex = 11;
-            this.ptLabelXL3.Text = "A4";
-            this.ptLabelXL3.Click += new System.EventHandler(this.buttonA4_Click);
-            this.ptLabelXL3.MouseLeave += new System.EventHandler(this.ptLabelXL3_MouseLeave);
-            this.ptLabelXL3.MouseHover += new System.EventHandler(this.ptLabelXL3_MouseHover);
+            this.labelA4.AutoSize = true;
+            this.labelA4.BackColor = System.Drawing.Color.Transparent;
+            this.labelA4.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
+            this.labelA4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
+            this.labelA4.Location = new System.Drawing.Point(100, 190);
+            this.labelA4.Name = "labelA4";
+            this.labelA4.Size = new System.Drawing.Size(39, 26);
+            this.labelA4.TabIndex = 11;
+            this.labelA4.Text = "A4";
+            this.labelA4.Click += new System.EventHandler(this.buttonA4_Click);
+            this.labelA4.MouseLeave += new System.EventHandler(this.labelA4_MouseLeave);
+            this.labelA4.MouseHover += new System.EventHandler(this.labelA4_MouseHover);
             // 
-            // ptLabel2
+            // labelA4Description
             // 
-            this.ptLabel2.AutoSize = true;
-            this.ptLabel2.BackColor = System.Drawing.Color.Transparent;
-            this.ptLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.ptLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
-            this.ptLabel2.Location = new System.Drawing.Point(54, 228);
-            this.ptLabel2.Name = "ptLabel2";
-            this.ptLabel2.Size = new System.Drawing.Size(118, 17);
-            this.ptLabel2.TabIndex = 10;
-            this.ptLabel2.Text = "Rest of the World";
+            this.labelA4Description.AutoSize = true;
+            this.labelA4Description.BackColor = System.Drawing.Color.Transparent;
+            this.labelA4Description.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            this.labelA4Description.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
+            this.labelA4Description.Location = new System.Drawing.Point(54, 228);
+            this.labelA4Description.Name = "labelA4Description";
+            this.labelA4Description.Size = new System.Drawing.Size(118, 17);
+            this.labelA4Description.TabIndex = 10;
+            this.labelA4Description.Text = "Rest of the World";
             // 
             // buttonA4
             // 
@@ -126,32 +126,32 @@ namespace FrameChecker
             this.buttonA4.UseVisualStyleBackColor = false;
             this.buttonA4.Click += new System.EventHandler(this.buttonA4_Click);
             // 
-            // ptLabelXL2
+            // labelLetter
             // 
-            this.ptLabelXL2.AutoSize = true;
-            this.ptLabelXL2.BackColor = System.Drawing.Color.Transparent;
-            this.ptLabelXL2.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
-            this.ptLabelXL2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
-            this.ptLabelXL2.Location = new System.Drawing.Point(100, 102);
-            this.ptLabelXL2.Name = "ptLabelXL2";
-            this.ptLabelXL2.Size = new System.Drawing.Size(67, 26);
-            this.ptLabelXL2.TabIndex = 8;
-            this.ptLabelXL2.Text = "Letter";
-            this.ptLabelXL2.Click += new System.EventHandler(this.buttonLetter_Click);
-            this.ptLabelXL2.MouseLeave += new System.EventHandler(this.ptLabelXL2_MouseLeave);
-            this.ptLabelXL2.MouseHover += new System.EventHandler(this.ptLabelXL2_MouseHover);
+            this.labelLetter.AutoSize = true;
+            this.labelLetter.BackColor = System.Drawing.Color.Transparent;
+            this.labelLetter.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
+            this.labelLetter.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
+            this.labelLetter.Location = new System.Drawing.Point(100, 102);
+            this.labelLetter.Name = "labelLetter";
+            this.labelLetter.Size = new System.Drawing.Size(67, 26);
+            this.labelLetter.TabIndex = 8;
+            this.labelLetter.Text = "Letter";
+            this.labelLetter.Click += new System.EventHandler(this.buttonLetter_Click);
+            this.labelLetter.MouseLeave += new System.EventHandler(this.labelLetter_MouseLeave);
+            this.labelLetter.MouseHover += new System.EventHandler(this.labelLetter_MouseHover);
             // 
-            // ptLabel1
+            // labelLetterDescription
             // 
-            this.ptLabel1.AutoSize = true;
-            this.ptLabel1.BackColor = System.Drawing.Color.Transparent;
-            this.ptLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.ptLabel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
-            this.ptLabel1.Location = new System.Drawing.Point(54, 140);
-            this.ptLabel1.Name = "ptLabel1";
-            this.ptLabel1.Size = new System.Drawing.Size(168, 17);
-            this.ptLabel1.TabIndex = 7;
-            this.ptLabel1.Text = "North American countries";
+            this.labelLetterDescription.AutoSize = true;
+            this.labelLetterDescription.BackColor = System.Drawing.Color.Transparent;
+            this.labelLetterDescription.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            this.labelLetterDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(220)))));
+            this.labelLetterDescription.Location = new System.Drawing.Point(54, 140);
+            this.labelLetterDescription.Name = "labelLetterDescription";
+            this.labelLetterDescription.Size = new System.Drawing.Size(168, 17);
+            this.labelLetterDescription.TabIndex = 7;
+            this.labelLetterDescription.Text = "North American countries";
             // 
             // buttonLetter
             // 
@@ -177,15 +177,15 @@ namespace FrameChecker
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Black;
             this.ClientSize = new System.Drawing.Size(452, 282);
-            this.Controls.Add(this.ptLabelXL3);
-            this.Controls.Add(this.ptLabel2);
+            this.Controls.Add(this.labelA4);
+            this.Controls.Add(this.labelA4Description);
             this.Controls.Add(this.buttonA4);
-            this.Controls.Add(this.ptLabelXL2);
-            this.Controls.Add(this.ptLabel1);
+            this.Controls.Add(this.labelLetter);
+            this.Controls.Add(this.labelLetterDescription);
             this.Controls.Add(this.buttonLetter);
-            this.Controls.Add(this.ptLabelXL1);
-            this.Controls.Add(this.ptIconBtnXXL1);
-            this.Controls.Add(this.ptLabelFlatXXL1);
+            this.Controls.Add(this.labelTitle);
+            this.Controls.Add(this.buttonOK);
+            this.Controls.Add(this.labelIcon);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -205,14 +205,14 @@ namespace FrameChecker
 
         #endregion
 
-        private Design.PTLabelFlatXXL ptLabelFlatXXL1;
-        private Design.PTIconBtnXXL ptIconBtnXXL1;
-        private Design.PTLabelXL ptLabelXL1;
-        private Design.PTLabelXL ptLabelXL3;
-        private Design.PTLabel ptLabel2;
+        private Design.PTLabelFlatXXL labelIcon;
+        private Design.PTIconBtnXXL buttonOK;
+        private Design.PTLabelXL labelTitle;
+        private Design.PTLabelXL labelA4;
+        private Design.PTLabel labelA4Description;
         private Design.PTIconBtnM buttonA4;
-        private Design.PTLabelXL ptLabelXL2;
-        private Design.PTLabel ptLabel1;
+        private Design.PTLabelXL labelLetter;
+        private Design.PTLabel labelLetterDescription;
         private Design.PTIconBtnM buttonLetter;
     }
 }

@@ -8,9 +8,9 @@ namespace FrameChecker
 {
     partial class PaperBox : Form
     {
-        public string Title { get { return ptLabelXL1.Text; } set { ptLabelXL1.Text = value; } }
-        public string LetterDescription { get { return ptLabel1.Text; } set { ptLabel1.Text = value; } }
-        public string A4Description { get { return ptLabel2.Text; } set { ptLabel2.Text = value; } }
+        public string Title { get { return labelTitle.Text; } set { labelTitle.Text = value; } }
+        public string LetterDescription { get { return labelLetterDescription.Text; } set { labelLetterDescription.Text = value; } }
+        public string A4Description { get { return labelA4Description.Text; } set { labelA4Description.Text = value; } }
 
         private const string sIconYes = "s";
         private const string sIconNo = "x";
@@ -126,7 +126,7 @@ namespace FrameChecker
             gradientBrush.Dispose();
         }
 
-        private void ptIconBtnXXL1_Click(object sender, EventArgs e)
+        private void buttonOK_Click(object sender, EventArgs e)
         {
             this.Dispose();
         }
@@ -145,24 +145,24 @@ namespace FrameChecker
             paperSizeDisplay(getPageRegistry());
         }
 
-        private void ptLabelXL3_MouseHover(object sender, EventArgs e)
+        private void labelA4_MouseHover(object sender, EventArgs e)
         {
-            ptLabelXL3.ForeColor = PTColor.ButtonGreenBack;
+            labelA4.ForeColor = PTColor.ButtonGreenBack;
         }
 
-        private void ptLabelXL2_MouseHover(object sender, EventArgs e)
+        private void labelLetter_MouseHover(object sender, EventArgs e)
         {
-            ptLabelXL2.ForeColor = PTColor.ButtonGreenBack;
+            labelLetter.ForeColor = PTColor.ButtonGreenBack;
         }
 
-        private void ptLabelXL3_MouseLeave(object sender, EventArgs e)
+        private void labelA4_MouseLeave(object sender, EventArgs e)
         {
-            ptLabelXL3.ForeColor = PTColor.Frame;
+            labelA4.ForeColor = PTColor.Frame;
         }
 
-        private void ptLabelXL2_MouseLeave(object sender, EventArgs e)
+        private void labelLetter_MouseLeave(object sender, EventArgs e)
         {
-            ptLabelXL2.ForeColor = PTColor.Frame;
+            labelLetter.ForeColor = PTColor.Frame;
         }
 
         private void PaperBox_FormClosed(object sender, FormClosedEventArgs e)
