@@ -21,7 +21,7 @@ namespace FrameChecker
 			panelOldClear();
 			panelOld1.Visible = true;
 			// Only the three X values go to miniValidate, so the Y labels never turn red.
-			int num = miniValidate(hdb.hResult["m1x2"].ToString(), hdb.hResult["m1x3"].ToString(), hdb.hResult["m1x4"].ToString());
+			int iValidationResult = miniValidate(hdb.hResult["m1x2"].ToString(), hdb.hResult["m1x3"].ToString(), hdb.hResult["m1x4"].ToString());
 			DateTime dateTime = (DateTime)hdb.hResult["measuredate"];
 			string text = dateTime.ToString("dd MMM yyyy HH:mm:ss");
 			labelOldDate.Text = text;
@@ -41,22 +41,22 @@ namespace FrameChecker
 			labelOldModel.Text = hdb.hResult["model"].ToString();
 			labelOldComment.Text = hdb.hResult["comment"].ToString();
 			// Code 3 marks both X2 and X3, and code 4 marks X4.
-			if (num == 1 || num == 3)
+			if (iValidationResult == 1 || iValidationResult == 3)
 			{
 				labelOldX2.ForeColor = Color.Red;
 			}
-			if (num == 2 || num == 3)
+			if (iValidationResult == 2 || iValidationResult == 3)
 			{
 				labelOldX3.ForeColor = Color.Red;
 			}
-			if (num == 4)
+			if (iValidationResult == 4)
 			{
 				labelOldX4.ForeColor = Color.Red;
 				labelOldResult.ForeColor = Color.Red;
 			}
 			// Any code other than 0 or -1 paints the result red, and 0 or -1 paints it yellow.
 			// Code 4 is therefore red through both branches.
-			if (num != 0 && num != -1)
+			if (iValidationResult != 0 && iValidationResult != -1)
 			{
 				labelOldResult.ForeColor = Color.Red;
 			}
@@ -195,7 +195,7 @@ namespace FrameChecker
 		private void actualizeImage()
 		{
 			List<string> list = new List<string>();
-			string text = "";
+			string sImageKey = "";
 			// lImgList has five steps (0 to 4), so any higher step hides the picture, the arrows
 			// and the help.
 			if (this.iStepCounter >= 5)
@@ -210,9 +210,9 @@ namespace FrameChecker
 			helpLabel.Visible = true;
 			list = lImgList[iStepCounter];
 			// iSubStepCounter must be a valid index into the current step's list.
-			text = list[iSubStepCounter];
-			imgSmall = (Image)hSmall[text];
-			imgBig = (Image)hBig[text];
+			sImageKey = list[iSubStepCounter];
+			imgSmall = (Image)hSmall[sImageKey];
+			imgBig = (Image)hBig[sImageKey];
 			if (list.Count == 1)
 			{
 				incButton.Visible = false;
@@ -234,7 +234,7 @@ namespace FrameChecker
 				}
 			}
 			pictureBoxSmall.Image = imgSmall;
-			helpLabel.Text = trans.lTrans.getValue(sDefaultLang, text);
+			helpLabel.Text = trans.lTrans.getValue(sDefaultLang, sImageKey);
 		}
 
 		private void incImage()

@@ -2261,7 +2261,7 @@ namespace FrameChecker
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "LaserEVO";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMain_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FormMain_Load);
             this.Shown += new System.EventHandler(this.FormMain_Shown);
             this.Controls.SetChildIndex(this.buttonMinimize, 0);
             this.Controls.SetChildIndex(this.menuStripMain, 0);

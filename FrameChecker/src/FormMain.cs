@@ -386,7 +386,7 @@ namespace FrameChecker
             File.WriteAllBytes(Path.Combine(sApplicationData, "Hungarian.pdf"), Properties.Resources.Hungarian);
             File.WriteAllBytes(Path.Combine(sApplicationData, "English.pdf"), Properties.Resources.English);
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void FormMain_Load(object sender, EventArgs e)
         {
             translate();
             getCompanyAddress();
@@ -438,7 +438,7 @@ namespace FrameChecker
         private void LanguageClickHandler(object sender, EventArgs e)
         {
             ToolStripMenuItem temp = (ToolStripMenuItem)sender;
-            sDefaultLang = trans.lTrans.getEnglisByNative(temp.Text);
+            sDefaultLang = trans.lTrans.getEnglishByNative(temp.Text);
             // Stored first because translate() reads the language back from the registry rather
             // than using the value just set.
             setRegistry("defaultLang", sDefaultLang);
@@ -625,38 +625,38 @@ namespace FrameChecker
 
         private void DeviceDataReceived(byte[] data)
         {
-            int AA;
-            int AB;
+            int iRawX;
+            int iRawY;
             // Only reports whose byte 1 equals 88 are decoded. Any other report leaves X, Y and
             // the labels unchanged.
             if (data[1] == 88)
             {
                 // Bytes 3 and 4 form a 16-bit value, high byte first. Y is built the same way from
                 // bytes 10 and 11.
-                AA = (data[3] << 8) + data[4];
+                iRawX = (data[3] << 8) + data[4];
                 // With bit 15 set, the reading is negative and counted down from 65535: 0xFFF6
                 // (65526) gives -9, and 65535 itself gives 0.
-                if (isBitSet(AA, 15))
+                if (isBitSet(iRawX, 15))
                 {
-                    X = 65535 - AA;
+                    X = 65535 - iRawX;
                     X = 0 - X;
                 }
                 else
                 {
-                    X = (double)AA;
+                    X = (double)iRawX;
                 }
                 // The device value is in tenths, so 123 becomes 12.3 and -9 becomes -0.9.
                 // Unshifted readings are therefore always multiples of 0.1.
                 X = X / 10;
-                AB = (data[10] << 8) + data[11];
-                if (isBitSet(AB, 15))
+                iRawY = (data[10] << 8) + data[11];
+                if (isBitSet(iRawY, 15))
                 {
-                    Y = 65535 - AB;
+                    Y = 65535 - iRawY;
                     Y = 0 - Y;
                 }
                 else
                 {
-                    Y = (double)AB;
+                    Y = (double)iRawY;
                 }
                 Y = Y / 10;
 

@@ -217,7 +217,7 @@ namespace S3DBAbstract
 		public void checkTables()
 		{
 			createBikeTableIfNotExists();
-			crateMeasureTableIfNotExists();
+			createMeasureTableIfNotExists();
 
 			
 		}
@@ -234,7 +234,7 @@ namespace S3DBAbstract
 			}			
 		}
 
-		public void crateMeasureTableIfNotExists()
+		public void createMeasureTableIfNotExists()
 		{
 			if(!SQ3.isTableExists(this.sMeasureTable))
 			{

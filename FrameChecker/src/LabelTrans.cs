@@ -45,7 +45,7 @@ namespace FrameChecker
 		/// <summary>
 		/// Returns the last match, whereas getNative returns the first.
 		/// </summary>
-		public string getEnglisByNative(string sNative)
+		public string getEnglishByNative(string sNative)
 		{
 			string sReturn="";
 			foreach (structTranslation item in this.lTrans)

@@ -80,10 +80,10 @@ namespace FrameChecker
             public string sTitle;
             public string sAxleX;
             public string sAxleY;
-            public string sMeeasurePoint1;
-            public string sMeeasurePoint2;
-            public string sMeeasurePoint3;
-            public string sMeeasurePoint4;
+            public string sMeasurePoint1;
+            public string sMeasurePoint2;
+            public string sMeasurePoint3;
+            public string sMeasurePoint4;
             public string sBoolTrueName;
             public string sBoolFalseName;
         }
@@ -285,16 +285,16 @@ namespace FrameChecker
             hsBike = bsBikeStruct;
         }
         public void addResult1Labels(string sTitle, string sAxleX, string sAxleY,
-            string sMeeasurePoint1, string sMeeasurePoint2, string sMeeasurePoint3, string sMeeasurePoint4,
+            string sMeasurePoint1, string sMeasurePoint2, string sMeasurePoint3, string sMeasurePoint4,
             string sBoolTrueName, string sBoolFalseName)
         {
             hsMeasure1.sTitle = sTitle;
             hsMeasure1.sAxleX = sAxleX;
             hsMeasure1.sAxleY = sAxleY;
-            hsMeasure1.sMeeasurePoint1 = sMeeasurePoint1;
-            hsMeasure1.sMeeasurePoint2 = sMeeasurePoint2;
-            hsMeasure1.sMeeasurePoint3 = sMeeasurePoint3;
-            hsMeasure1.sMeeasurePoint4 = sMeeasurePoint4;
+            hsMeasure1.sMeasurePoint1 = sMeasurePoint1;
+            hsMeasure1.sMeasurePoint2 = sMeasurePoint2;
+            hsMeasure1.sMeasurePoint3 = sMeasurePoint3;
+            hsMeasure1.sMeasurePoint4 = sMeasurePoint4;
             hsMeasure1.sBoolTrueName = sBoolTrueName;
             hsMeasure1.sBoolFalseName = sBoolFalseName;
         }
@@ -389,16 +389,15 @@ namespace FrameChecker
         }
 
         /// <summary>
-        /// iX2 is used as the Y coordinate despite its name. Title at 85, then 85 + 5 + 15 = 105
-        /// for the first row and 15 per row: 105, 120, 135, 150, 165, 180 (phone and email), 195
-        /// (address).
+        /// Title at 85, then 85 + 5 + 15 = 105 for the first row and 15 per row: 105, 120, 135,
+        /// 150, 165, 180 (phone and email), 195 (address).
         /// </summary>
         public void generateBikeData()
         {
             string sText = "";
             int iDY = 15;
             int iX1 = 15;
-            int iX2 = 85;
+            int iY = 85;
             int iX3 = 30;
             int iX4 = 120;
             int iX5 = 250;
@@ -410,64 +409,64 @@ namespace FrameChecker
             PdfSolidBrush bText = new PdfSolidBrush(Color.Black);
 
             // Field's labels
-            pdfPage.Canvas.DrawString(hsBikeLabel.sTitle, fHeader, bHeader, iX3, iX2);
+            pdfPage.Canvas.DrawString(hsBikeLabel.sTitle, fHeader, bHeader, iX3, iY);
 
             // The integer division 15 / 3 = 5 adds a small gap under the larger heading font.
-            iX2 += (int)(iDY / 3);
-            iX2 += iDY;
+            iY += (int)(iDY / 3);
+            iY += iDY;
 
             // Motorcycle type
             sText = hsBike.sManufacturer + " " + hsBike.sModel + ", " + hsBike.sYear;
 
             // A null label still prints the ":" suffix, because string concatenation treats null
             // as empty.
-            pdfPage.Canvas.DrawString(hsBikeLabel.sMotorcycle + ":", fText, bText, iX3, iX2);
-            pdfPage.Canvas.DrawString(sText, fText, bText, iX4, iX2);
+            pdfPage.Canvas.DrawString(hsBikeLabel.sMotorcycle + ":", fText, bText, iX3, iY);
+            pdfPage.Canvas.DrawString(sText, fText, bText, iX4, iY);
 
-            iX2 += iDY;
+            iY += iDY;
             
             // Registration number RN
-            pdfPage.Canvas.DrawString(hsBikeLabel.sNumPlate + ":", fText, bText, iX3, iX2);
-            pdfPage.Canvas.DrawString(hsBike.sNumPlate, fText, bText, iX4, iX2);
+            pdfPage.Canvas.DrawString(hsBikeLabel.sNumPlate + ":", fText, bText, iX3, iY);
+            pdfPage.Canvas.DrawString(hsBike.sNumPlate, fText, bText, iX4, iY);
 
-            iX2 += iDY;
+            iY += iDY;
 
             // Frame number
-            pdfPage.Canvas.DrawString(hsBikeLabel.sFrameNo + ":", fText, bText, iX3, iX2);
-            pdfPage.Canvas.DrawString(hsBike.sFrameNo, fText, bText, iX4, iX2);
+            pdfPage.Canvas.DrawString(hsBikeLabel.sFrameNo + ":", fText, bText, iX3, iY);
+            pdfPage.Canvas.DrawString(hsBike.sFrameNo, fText, bText, iX4, iY);
 
-            iX2 += iDY;
+            iY += iDY;
 
             // Comment 
-            pdfPage.Canvas.DrawString(hsBikeLabel.sComment + ":", fText, bText, iX3, iX2);
-            pdfPage.Canvas.DrawString(hsBike.sComment, fText, bText, iX4, iX2);
+            pdfPage.Canvas.DrawString(hsBikeLabel.sComment + ":", fText, bText, iX3, iY);
+            pdfPage.Canvas.DrawString(hsBike.sComment, fText, bText, iX4, iY);
 
-            iX2 += iDY;
+            iY += iDY;
 
             // Owner name
-            pdfPage.Canvas.DrawString(hsBikeLabel.sOwner + ":", fText, bText, iX3, iX2);
-            pdfPage.Canvas.DrawString(hsBike.sOwner, fText, bText, iX4, iX2);
+            pdfPage.Canvas.DrawString(hsBikeLabel.sOwner + ":", fText, bText, iX3, iY);
+            pdfPage.Canvas.DrawString(hsBike.sOwner, fText, bText, iX4, iY);
 
-            iX2 += iDY;
+            iY += iDY;
 
             // Owner phone
-            pdfPage.Canvas.DrawString(hsBikeLabel.sPhone + ":", fText, bText, iX3, iX2);
-            pdfPage.Canvas.DrawString(hsBike.sPhone, fText, bText, iX4, iX2);
+            pdfPage.Canvas.DrawString(hsBikeLabel.sPhone + ":", fText, bText, iX3, iY);
+            pdfPage.Canvas.DrawString(hsBike.sPhone, fText, bText, iX4, iY);
 
             // Email shares the phone row, in a second column at x 250 for the label and x 300 for
             // the value.
-            pdfPage.Canvas.DrawString(hsBikeLabel.sEmail + ":", fText, bText, iX5, iX2);
-            pdfPage.Canvas.DrawString(hsBike.sEmail, fText, bText, iX6, iX2);
+            pdfPage.Canvas.DrawString(hsBikeLabel.sEmail + ":", fText, bText, iX5, iY);
+            pdfPage.Canvas.DrawString(hsBike.sEmail, fText, bText, iX6, iY);
 
-            iX2 += iDY;
+            iY += iDY;
 
             // Address property 
             PdfPen penLine = new PdfPen(Color.Black, 0.4f);
 
-            pdfPage.Canvas.DrawString(hsBikeLabel.sAddress + ":", fText, bText, iX3, iX2);
+            pdfPage.Canvas.DrawString(hsBikeLabel.sAddress + ":", fText, bText, iX3, iY);
             // The address is bounded by a 380 by 30 box at 120,195. The box ends at y 225, just
             // above the measurement title at 230.
-            pdfPage.Canvas.DrawString(hsBike.sAddress, fText, bText, new System.Drawing.Rectangle(iX4, iX2, 380, 30));
+            pdfPage.Canvas.DrawString(hsBike.sAddress, fText, bText, new System.Drawing.Rectangle(iX4, iY, 380, 30));
         }
 
         /// <summary>
@@ -478,15 +477,15 @@ namespace FrameChecker
         public void generateReport1(string sFinalDecision = "")
         {
             string sText = "";
-            int y = 0;
-            int iDy = 30;
+            int iRow = 0;
+            int iXTitle = 30;
             // Measurement labels line up with the section title at x 30.
-            int iXMeasurePoint = iDy;
+            int iXMeasurePoint = iXTitle;
             int iXAxleX = 240;
             int iXAxleY = 330;
             int iXBoolTrue = 430;
-            int iXFooter = 15;
-            int iYRemainig = 230;
+            int iDy = 15;
+            int iYRemaining = 230;
 
             PdfFont fFinalDecision = new PdfFont(PdfFontFamily.Courier, 12f);
             PdfSolidBrush bFinalDecision = new PdfSolidBrush(Color.Black);
@@ -503,62 +502,62 @@ namespace FrameChecker
             PdfSolidBrush bBool = new PdfSolidBrush(Color.Red);
 
             // Header
-            pdfPage.Canvas.DrawString(hsMeasure1.sTitle, fHeader, bHeader, iDy, iYRemainig);
-            // iXFooter is used as the 15-unit row step, not as a footer position. The title is at
-            // 230, then 230 + 5 + 15 = 250 for point 1, and points 2 to 4 are at 265, 280 and 295.
-            iYRemainig += iXFooter / 3;
-            iYRemainig += iXFooter;
+            pdfPage.Canvas.DrawString(hsMeasure1.sTitle, fHeader, bHeader, iXTitle, iYRemaining);
+            // The title is at 230, then 230 + 5 + 15 = 250 for point 1, and points 2 to 4 are at
+            // 265, 280 and 295.
+            iYRemaining += iDy / 3;
+            iYRemaining += iDy;
 
             // Measure point 1
-            y = 0;
-            pdfPage.Canvas.DrawString(hsMeasure1.sMeeasurePoint1, fMeasurePoint, bMeasurePoint, iXMeasurePoint, iYRemainig);
-            pdfPage.Canvas.DrawString(hsMeasure1.sAxleX + ": " + lMeasureValues1[y].sX, fMeasureAxle, bMeasureAxle, iXAxleX, iYRemainig);
-            pdfPage.Canvas.DrawString(hsMeasure1.sAxleY + ": " + lMeasureValues1[y].sY, fMeasureAxle, bMeasureAxle, iXAxleY, iYRemainig);
+            iRow = 0;
+            pdfPage.Canvas.DrawString(hsMeasure1.sMeasurePoint1, fMeasurePoint, bMeasurePoint, iXMeasurePoint, iYRemaining);
+            pdfPage.Canvas.DrawString(hsMeasure1.sAxleX + ": " + lMeasureValues1[iRow].sX, fMeasureAxle, bMeasureAxle, iXAxleX, iYRemaining);
+            pdfPage.Canvas.DrawString(hsMeasure1.sAxleY + ": " + lMeasureValues1[iRow].sY, fMeasureAxle, bMeasureAxle, iXAxleY, iYRemaining);
 
             // A pass shows sBoolTrueName in green and a fail shows sBoolFalseName in red, in the
             // column at x 430.
-            if (lMeasureValues1[y].bIsOK == true) { sText = hsMeasure1.sBoolTrueName; bBool = bGreen; }
+            if (lMeasureValues1[iRow].bIsOK == true) { sText = hsMeasure1.sBoolTrueName; bBool = bGreen; }
             else { sText = hsMeasure1.sBoolFalseName; bBool = bRed; }
-            pdfPage.Canvas.DrawString(sText, fBool, bBool, iXBoolTrue, iYRemainig);
-            iYRemainig += iXFooter;
+            pdfPage.Canvas.DrawString(sText, fBool, bBool, iXBoolTrue, iYRemaining);
+            iYRemaining += iDy;
 
             // Measure point 2
-            ++y;
-            pdfPage.Canvas.DrawString(hsMeasure1.sMeeasurePoint2, fMeasurePoint, bMeasurePoint, iXMeasurePoint, iYRemainig);
-            pdfPage.Canvas.DrawString(hsMeasure1.sAxleX + ": " + lMeasureValues1[y].sX, fMeasureAxle, bMeasureAxle, iXAxleX, iYRemainig);
-            pdfPage.Canvas.DrawString(hsMeasure1.sAxleY + ": " + lMeasureValues1[y].sY, fMeasureAxle, bMeasureAxle, iXAxleY, iYRemainig);
+            ++iRow;
+            pdfPage.Canvas.DrawString(hsMeasure1.sMeasurePoint2, fMeasurePoint, bMeasurePoint, iXMeasurePoint, iYRemaining);
+            pdfPage.Canvas.DrawString(hsMeasure1.sAxleX + ": " + lMeasureValues1[iRow].sX, fMeasureAxle, bMeasureAxle, iXAxleX, iYRemaining);
+            pdfPage.Canvas.DrawString(hsMeasure1.sAxleY + ": " + lMeasureValues1[iRow].sY, fMeasureAxle, bMeasureAxle, iXAxleY, iYRemaining);
 
-            if (lMeasureValues1[y].bIsOK == true) { sText = hsMeasure1.sBoolTrueName; bBool = bGreen; }
+            if (lMeasureValues1[iRow].bIsOK == true) { sText = hsMeasure1.sBoolTrueName; bBool = bGreen; }
             else { sText = hsMeasure1.sBoolFalseName; bBool = bRed; }
-            pdfPage.Canvas.DrawString(sText, fBool, bBool, iXBoolTrue, iYRemainig);
-            iYRemainig += iXFooter;
+            pdfPage.Canvas.DrawString(sText, fBool, bBool, iXBoolTrue, iYRemaining);
+            iYRemaining += iDy;
 
             // Measure point 3
-            ++y;
-            pdfPage.Canvas.DrawString(hsMeasure1.sMeeasurePoint3, fMeasurePoint, bMeasurePoint, iXMeasurePoint, iYRemainig);
-            pdfPage.Canvas.DrawString(hsMeasure1.sAxleX + ": " + lMeasureValues1[y].sX, fMeasureAxle, bMeasureAxle, iXAxleX, iYRemainig);
-            pdfPage.Canvas.DrawString(hsMeasure1.sAxleY + ": " + lMeasureValues1[y].sY, fMeasureAxle, bMeasureAxle, iXAxleY, iYRemainig);
+            ++iRow;
+            pdfPage.Canvas.DrawString(hsMeasure1.sMeasurePoint3, fMeasurePoint, bMeasurePoint, iXMeasurePoint, iYRemaining);
+            pdfPage.Canvas.DrawString(hsMeasure1.sAxleX + ": " + lMeasureValues1[iRow].sX, fMeasureAxle, bMeasureAxle, iXAxleX, iYRemaining);
+            pdfPage.Canvas.DrawString(hsMeasure1.sAxleY + ": " + lMeasureValues1[iRow].sY, fMeasureAxle, bMeasureAxle, iXAxleY, iYRemaining);
 
-            if (lMeasureValues1[y].bIsOK == true) { sText = hsMeasure1.sBoolTrueName; bBool = bGreen; }
+            if (lMeasureValues1[iRow].bIsOK == true) { sText = hsMeasure1.sBoolTrueName; bBool = bGreen; }
             else { sText = hsMeasure1.sBoolFalseName; bBool = bRed; }
-            pdfPage.Canvas.DrawString(sText, fBool, bBool, iXBoolTrue, iYRemainig); 
-            iYRemainig += iXFooter;
+            pdfPage.Canvas.DrawString(sText, fBool, bBool, iXBoolTrue, iYRemaining); 
+            iYRemaining += iDy;
                         
             // Measure point 4
-            ++y;
-            pdfPage.Canvas.DrawString(hsMeasure1.sMeeasurePoint4, fMeasurePoint, bMeasurePoint, iXMeasurePoint, iYRemainig);
-            pdfPage.Canvas.DrawString(hsMeasure1.sAxleX + ": " + lMeasureValues1[y].sX, fMeasureAxle, bMeasureAxle, iXAxleX, iYRemainig);
-            pdfPage.Canvas.DrawString(hsMeasure1.sAxleY + ": " + lMeasureValues1[y].sY, fMeasureAxle, bMeasureAxle, iXAxleY, iYRemainig);
+            ++iRow;
+            pdfPage.Canvas.DrawString(hsMeasure1.sMeasurePoint4, fMeasurePoint, bMeasurePoint, iXMeasurePoint, iYRemaining);
+            pdfPage.Canvas.DrawString(hsMeasure1.sAxleX + ": " + lMeasureValues1[iRow].sX, fMeasureAxle, bMeasureAxle, iXAxleX, iYRemaining);
+            pdfPage.Canvas.DrawString(hsMeasure1.sAxleY + ": " + lMeasureValues1[iRow].sY, fMeasureAxle, bMeasureAxle, iXAxleY, iYRemaining);
 
-            if (lMeasureValues1[y].bIsOK == true) { sText = hsMeasure1.sBoolTrueName; bBool = bGreen; }
+            if (lMeasureValues1[iRow].bIsOK == true) { sText = hsMeasure1.sBoolTrueName; bBool = bGreen; }
             else { sText = hsMeasure1.sBoolFalseName; bBool = bRed; }
-            pdfPage.Canvas.DrawString(sText, fBool, bBool, iXBoolTrue, iYRemainig);
+            pdfPage.Canvas.DrawString(sText, fBool, bBool, iXBoolTrue, iYRemaining);
 
             // The verdict goes one row below point 4, at y 310, in a monospaced 12-point font.
             if (sFinalDecision != "")
             {
-                iYRemainig += iXFooter;
-                pdfPage.Canvas.DrawString(sFinalDecision, fFinalDecision, bFinalDecision, iXMeasurePoint, iYRemainig);
+                iYRemaining += iDy;
+                pdfPage.Canvas.DrawString(sFinalDecision, fFinalDecision, bFinalDecision, iXMeasurePoint, iYRemaining);
             }
         }
 

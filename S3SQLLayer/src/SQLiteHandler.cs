@@ -74,10 +74,10 @@ namespace S3SQLLayer
             foreach (DataRow dr in dt.Rows)
             {
                 Hashtable htTemp = new Hashtable();
-                var ohtemp =dr.ItemArray;
-                for (int ikk = 0; ikk < lfields.Count; ikk++)
+                var aValues =dr.ItemArray;
+                for (int i = 0; i < lfields.Count; i++)
                 {
-                    htTemp.Add(lfields[ikk], ohtemp[ikk]);
+                    htTemp.Add(lfields[i], aValues[i]);
                 }
 
                 lhtResults.Add(htTemp);
@@ -271,9 +271,9 @@ namespace S3SQLLayer
 
 
 
-        public void setVersion(string sApplicationName)
+        public void setVersion(string sVersionNumber)
         {
-            sVersion = sApplicationName;
+            sVersion = sVersionNumber;
         }
 
         public string getVersion()
