@@ -22,9 +22,7 @@ namespace FrameChecker
 			panelOld1.Visible = true;
 			// Only the three X values go to miniValidate, so the Y labels never turn red.
 			int iValidationResult = miniValidate(hdb.hResult["m1x2"].ToString(), hdb.hResult["m1x3"].ToString(), hdb.hResult["m1x4"].ToString());
-			DateTime dateTime = (DateTime)hdb.hResult["measuredate"];
-			string text = dateTime.ToString("dd MMM yyyy HH:mm:ss");
-			labelOldDate.Text = text;
+			labelOldDate.Text = ((DateTime)hdb.hResult["measuredate"]).ToString("dd MMM yyyy HH:mm:ss");
 			labelOldX2.Text = hdb.numFormatter((string)hdb.hResult["m1x2"]);
 			labelOldX3.Text = hdb.numFormatter((string)hdb.hResult["m1x3"]);
 			labelOldX4.Text = hdb.numFormatter((string)hdb.hResult["m1x4"]);
@@ -81,9 +79,8 @@ namespace FrameChecker
 			printDialog.AllowPrintToFile = true;
 			if (printDialog.ShowDialog() == DialogResult.OK)
 			{
-				PdfDocument pdfDocument = pdfDoc;
-				pdfDocument.PrinterName = printDialog.PrinterSettings.PrinterName;
-				global::System.Drawing.Printing.PrintDocument document = pdfDocument.PrintDocument;
+				pdfDoc.PrinterName = printDialog.PrinterSettings.PrinterName;
+				global::System.Drawing.Printing.PrintDocument document = pdfDoc.PrintDocument;
 				printDialog.Document = document;
 				document.Print();
 			}
@@ -194,8 +191,6 @@ namespace FrameChecker
 
 		private void actualizeImage()
 		{
-			List<string> list = new List<string>();
-			string sImageKey = "";
 			// lImgList has five steps (0 to 4), so any higher step hides the picture, the arrows
 			// and the help.
 			if (this.iStepCounter >= 5)
@@ -208,9 +203,9 @@ namespace FrameChecker
 			}
 			pictureBoxSmall.Visible = true;
 			helpLabel.Visible = true;
-			list = lImgList[iStepCounter];
+			List<string> list = lImgList[iStepCounter];
 			// iSubStepCounter must be a valid index into the current step's list.
-			sImageKey = list[iSubStepCounter];
+			string sImageKey = list[iSubStepCounter];
 			imgSmall = (Image)hSmall[sImageKey];
 			imgBig = (Image)hBig[sImageKey];
 			if (list.Count == 1)

@@ -284,8 +284,7 @@ namespace FrameChecker
             S3DBAbstract.HighLevelDB.measureStruct m3 = default(S3DBAbstract.HighLevelDB.measureStruct);
             S3DBAbstract.HighLevelDB.measureStruct mr = default(S3DBAbstract.HighLevelDB.measureStruct);
 
-            int iAV = 0;
-            iAV = axleValidate();
+            int iAV = axleValidate();
             m1.isOk = true;
             m2.isOk = true;
             m3.isOk = true;
@@ -321,17 +320,13 @@ namespace FrameChecker
             m3.y = labelM4Y.Text;
             mr.x = labelM5X.Text;
             mr.y = labelM5Y.Text;
-            string sRes = "";
             // Saved without colouring, so the text is kept and the labels on screen stay as they
             // are.
-            sRes = getAxleValidateString(iAV, false);
+            string sRes = getAxleValidateString(iAV, false);
 
 
-            long idMeasure;
-            idMeasure = hdb.insertMeasure(m1, m2, m3, mr, sRes);
-            if (MessageBox.Show(trans.lTrans.getValue(sDefaultLang, "success_saved") + idMeasure.ToString(), trans.lTrans.getValue(sDefaultLang, "success_title"), MessageBoxButtons.OK, MessageBoxIcon.Information) == DialogResult.OK)
-            {
-            }
+            long idMeasure = hdb.insertMeasure(m1, m2, m3, mr, sRes);
+            MessageBox.Show(trans.lTrans.getValue(sDefaultLang, "success_saved") + idMeasure.ToString(), trans.lTrans.getValue(sDefaultLang, "success_title"), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         private void loadexistingMenuItem_Click(object sender, EventArgs e)
         {
@@ -410,12 +405,11 @@ namespace FrameChecker
         }
         private void axleValidateInfo(int iValidationResult)
         {
-            string sAppe = "";
-            sAppe = getAxleValidateString(iValidationResult, true);
+            string sAppe = getAxleValidateString(iValidationResult, true);
 
             // A passing result (0) shows no message box.
             if (iValidationResult != 0)
-                if (MessageBox.Show(sAppe) == DialogResult.OK) { }
+                MessageBox.Show(sAppe);
         }
 
         /// <summary>
@@ -552,8 +546,7 @@ namespace FrameChecker
         {
             Bitmap pgLogoImage;
             string sLogoPath = Path.Combine(Environment.CurrentDirectory, "logo.png");
-            int iAV = 0;
-            iAV = axleValidate();
+            int iAV = axleValidate();
             // Create a PDF document and add a page.
             pdfDoc = new PdfDocument();
 
@@ -665,9 +658,8 @@ namespace FrameChecker
 
             if (printDialog.ShowDialog() == DialogResult.OK)
             {
-                PdfDocument pdf = pdfDoc;
-                pdf.PrinterName = printDialog.PrinterSettings.PrinterName;
-                PrintDocument doc = pdf.PrintDocument;
+                pdfDoc.PrinterName = printDialog.PrinterSettings.PrinterName;
+                PrintDocument doc = pdfDoc.PrintDocument;
                 printDialog.Document = doc;
                 doc.Print();
             }
@@ -776,12 +768,12 @@ namespace FrameChecker
                 File.Copy(sLogoPath, sLogoTempPath);
                 File.SetAttributes(sLogoTempPath, FileAttributes.Normal);
                 Bitmap pgLogoImage = new Bitmap(Image.FromFile(sLogoTempPath));
-                pictureBoxCLogo.Image = (System.Drawing.Image)pgLogoImage;
+                pictureBoxCLogo.Image = pgLogoImage;
                 File.SetAttributes(sLogoPath, FileAttributes.Normal);
             }
             else
             {
-                pictureBoxCLogo.Image = (System.Drawing.Image)new Bitmap(global::FrameChecker.Properties.Resources.prop_tech_small);
+                pictureBoxCLogo.Image = new Bitmap(global::FrameChecker.Properties.Resources.prop_tech_small);
             }
         }
         /// <summary>
@@ -864,7 +856,7 @@ namespace FrameChecker
                 Bitmap img = new Bitmap(source, new Size(260, 80));
                 source.Dispose();
                 img.Save(sDestinationPath, System.Drawing.Imaging.ImageFormat.Png);
-                pictureBoxCLogo.Image = (System.Drawing.Image)img;
+                pictureBoxCLogo.Image = img;
             }
             deleteTempLogo();
         }
@@ -872,7 +864,7 @@ namespace FrameChecker
         private void buttonCMinus_Click(object sender, EventArgs e)
         {
 
-            pictureBoxCLogo.Image = (System.Drawing.Image)new Bitmap(global::FrameChecker.Properties.Resources.prop_tech_small);
+            pictureBoxCLogo.Image = new Bitmap(global::FrameChecker.Properties.Resources.prop_tech_small);
             string sLogoPath = Path.Combine(Environment.CurrentDirectory, "logo.png");
             if (File.Exists(sLogoPath))
             {

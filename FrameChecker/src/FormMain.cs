@@ -270,7 +270,7 @@ namespace FrameChecker
             timerDelayedZero.Interval = 50; // loop
             timerDelayedZero.Tick += timerDelayedZero_Tick;
             var version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
-            var vers = string.Format($"{version.Major}.{version.Minor}");
+            var vers = $"{version.Major}.{version.Minor}";
             this.setFormCaption(ah.AssemblyTitle + " v" + vers);
             setPanelDimensions();
             flipUSBIcon();
@@ -429,7 +429,7 @@ namespace FrameChecker
                 // Names follow the sorted order. The click handler maps back by Text, so Text must
                 // stay the exact native name.
                 langMenu[i].Name = "lang_" + i.ToString();
-                langMenu[i].Text = sNatives[i].ToString();
+                langMenu[i].Text = sNatives[i];
                 langMenu[i].Click += new System.EventHandler(LanguageClickHandler);
             }
             this.languageMenuItem.DropDownItems.AddRange(langMenu);
@@ -568,10 +568,7 @@ namespace FrameChecker
         /// </summary>
         private void timerMeasure_Tick(object sender, EventArgs e)
         {
-            string s = "Read";
-            byte[] aByte;
-            aByte = stringToByteArray(s);
-            Device.SendMessage(aByte);
+            Device.SendMessage(stringToByteArray("Read"));
         }
 
         /// <summary>
@@ -643,7 +640,7 @@ namespace FrameChecker
                 }
                 else
                 {
-                    X = (double)iRawX;
+                    X = iRawX;
                 }
                 // The device value is in tenths, so 123 becomes 12.3 and -9 becomes -0.9.
                 // Unshifted readings are therefore always multiples of 0.1.
@@ -656,7 +653,7 @@ namespace FrameChecker
                 }
                 else
                 {
-                    Y = (double)iRawY;
+                    Y = iRawY;
                 }
                 Y = Y / 10;
 
@@ -705,7 +702,7 @@ namespace FrameChecker
             }
             // Reassigning Text moves the caret, so it is put back at the end.
             ptTextBoxNumPlate.Text = sClean;
-            ptTextBoxNumPlate.SelectionStart = ((TextBox)ptTextBoxNumPlate).Text.Length;
+            ptTextBoxNumPlate.SelectionStart = ptTextBoxNumPlate.Text.Length;
             ptTextBoxNumPlate.SelectionLength = 0;
         }
 
@@ -715,7 +712,7 @@ namespace FrameChecker
         /// </summary>
         private void ptTextBoxNumPlate_MouseClick(object sender, MouseEventArgs e)
         {
-            ptTextBoxNumPlate.SelectionStart = ((TextBox)ptTextBoxNumPlate).Text.Length;
+            ptTextBoxNumPlate.SelectionStart = ptTextBoxNumPlate.Text.Length;
             ptTextBoxNumPlate.SelectionLength = 0;
         }
     }

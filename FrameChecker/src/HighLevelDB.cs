@@ -63,11 +63,7 @@ namespace S3DBAbstract
 		/// </summary>
 		public string numFormatter(double d)
 		{
-			string s="";
-
-			s=d.ToString("##.#");
-
-			return this.numFormatter(s);
+			return this.numFormatter(d.ToString("##.#"));
 		}
 
 
@@ -605,24 +601,6 @@ namespace S3DBAbstract
 
 			h["m1x4"]=m4.x; 
 			h["m1y4"]=m4.y; 
-
-			int c=0;
-			string ss="";
-			
-			foreach (DictionaryEntry item in h)
-			{
-				ss=ss+item.Key?.ToString()+":"+item.Value?.ToString()+"  ";
-
-				c=c+1;
-
-				if(c==4)
-				{
-					ss=ss+"\n";
-					c=0;
-					
-				}
-				
-			}
 
 
 			this.SQ3.SQLInsert(this.sMeasureTable,h);

@@ -396,7 +396,6 @@ namespace FrameChecker
         {
             string sText = "";
             int iDY = 15;
-            int iX1 = 15;
             int iY = 85;
             int iX3 = 30;
             int iX4 = 120;
@@ -412,7 +411,7 @@ namespace FrameChecker
             pdfPage.Canvas.DrawString(hsBikeLabel.sTitle, fHeader, bHeader, iX3, iY);
 
             // The integer division 15 / 3 = 5 adds a small gap under the larger heading font.
-            iY += (int)(iDY / 3);
+            iY += iDY / 3;
             iY += iDY;
 
             // Motorcycle type
@@ -461,8 +460,6 @@ namespace FrameChecker
             iY += iDY;
 
             // Address property 
-            PdfPen penLine = new PdfPen(Color.Black, 0.4f);
-
             pdfPage.Canvas.DrawString(hsBikeLabel.sAddress + ":", fText, bText, iX3, iY);
             // The address is bounded by a 380 by 30 box at 120,195. The box ends at y 225, just
             // above the measurement title at 230.
@@ -620,8 +617,7 @@ namespace FrameChecker
         /// </summary>
         public void printOutDialog(PdfDocument pdfDoc)
         {
-            PrintDocument document = new PrintDocument();
-            document = pdfDoc.PrintDocument;
+            PrintDocument document = pdfDoc.PrintDocument;
 
             PrintDialog dialog = new PrintDialog();
             dialog.UseEXDialog = true;

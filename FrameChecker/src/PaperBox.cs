@@ -64,7 +64,7 @@ namespace FrameChecker
                 // and the catch falls back to the A4 default.
                 sValue = Microsoft.Win32.Registry.GetValue(sKeyName, sKey, "").ToString();
             }
-            catch (NullReferenceException exc) { sValue = ""; }
+            catch (NullReferenceException) { sValue = ""; }
             return sValue;
         }
 

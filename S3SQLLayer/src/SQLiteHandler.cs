@@ -101,7 +101,7 @@ namespace S3SQLLayer
             {
                 lRes = (long)cmd.ExecuteScalar();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return -1;
             }
