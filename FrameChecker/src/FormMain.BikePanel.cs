@@ -444,7 +444,7 @@ namespace FrameChecker
 
             if (z == 0)
             {
-                return " 00.0";
+                return sZero;
             }
 
              if (t.Length < 3) {
@@ -527,7 +527,7 @@ namespace FrameChecker
 
             if (n == 0)
             {
-                return " 00.0";
+                return sZero;
             }
 
             if (t.Length < 3)
@@ -608,10 +608,10 @@ namespace FrameChecker
 
         private void setPanelDimensions()
         {
-            // This fixed offset is added above the panels. panelBike, panelMeasure1 and
+            // The caption strip's height is added above the panels. panelBike, panelMeasure1 and
             // panelCompany share one rectangle below the upper panel and the menu, and only their
             // visibility decides which one is seen.
-            int iTop = 26;
+            int iTop = iCaptionHeight;
 
             panelUpper.Width = this.Width - 2;
 

@@ -591,8 +591,8 @@ namespace FrameChecker
 
             PTPdf.Measure1Struct m1s;
             // The first row is the fixed zero reference and is always marked passed.
-            m1s.sX = " 00.0";
-            m1s.sY = " 00.0";
+            m1s.sX = sZero;
+            m1s.sY = sZero;
             m1s.bIsOK = true;
             m1.Add(m1s);
             m1s.sX = labelM3X.Text;
@@ -709,8 +709,8 @@ namespace FrameChecker
             List<PTPdf.Measure1Struct> m1 = new List<PTPdf.Measure1Struct>();
 
             PTPdf.Measure1Struct m1s;
-            m1s.sX = " 00.0";
-            m1s.sY = " 00.0";
+            m1s.sX = sZero;
+            m1s.sY = sZero;
             m1s.bIsOK = true;
             m1.Add(m1s);
 

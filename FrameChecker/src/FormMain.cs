@@ -74,8 +74,8 @@ namespace FrameChecker
 
 
         /// <summary>
-        /// Placeholder shown in the main labels after a disconnect and in the step 1 result after
-        /// zeroing.
+        /// A zero reading as numFormatter writes it: shown in the main labels after a disconnect,
+        /// in the step 1 result after zeroing and in the report's zero reference row.
         /// </summary>
         private string sZero = " 00.0";
         private bool bIsMeasureDone = false;

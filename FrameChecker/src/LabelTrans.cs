@@ -19,10 +19,6 @@ namespace FrameChecker
 
 		
 
-		// ---------------------------------------------------------
-		// Käennökset -> LabelTrans
-		// ---------------------------------------------------------
-
 		List<structTranslation> lTrans=new List<structTranslation>();
 
 		public List<string> getAllNative()
